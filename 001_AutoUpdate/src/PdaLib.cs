@@ -37,7 +37,7 @@ namespace AutoUpdate
 
 		public void FindAppPath()
 		{
-			AppPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+			AppPath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
 			AppPath += @"\";
 		}
 

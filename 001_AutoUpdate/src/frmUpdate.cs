@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.IO;
 namespace AutoUpdate
 {
+	[StructLayout(LayoutKind.Sequential)]
 	public class ProcessInfo {
 		public Int32 Process;
 		public Int32 Thread;
