@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BrimeVik;
-using BrimeVik.MMSG;
 
 namespace LanveRio
 {

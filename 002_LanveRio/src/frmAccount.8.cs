@@ -122,7 +122,7 @@ namespace LanveRio
             string TranCode = "S_RIBC2210";
             string OctType_01 = "S_RIBC2210_1";
             string[,] OutRec_01 = XmlFormat.get_C2210("");
-            string[,] OctType_01_rec = XmlFormat.C2210_1;
+            string[,] OctType_01_rec = XmlFormat.get_C2210_1();
 
             string strXml = XmlGenerator.Generator("자주쓰는입금계좌목록조회", OutRec_01, OctType_01, OctType_01_rec, TranCode, "자주쓰는입금계좌목록조회");
 

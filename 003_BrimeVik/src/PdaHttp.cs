@@ -249,6 +249,17 @@ namespace BrimeVik
             return rtnStr;
         }
 
+        public static void ServerDisconnect()
+        {
+            // 로그오프: 진행 중인 요청을 끊고 세션 쿠키를 버린다.
+            if (req != null)
+            {
+                req.Abort();
+                req = null;
+            }
+            clsGlobal.COOKIE = "";
+        }
+
         public static string UrlEncode(string str)
         {
             return PdaHttp.UrlEncode(str, Encoding.GetEncoding(949));

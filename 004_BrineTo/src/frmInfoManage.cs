@@ -1558,7 +1558,7 @@ namespace BrineTo
 		private void GetRemitLimit() 
 		{
             string strGateWay = "S_RIBC2141";
-            string[,] med = XmlFormat.C2141;
+            string[,] med = XmlFormat.get_C2141();
             // This screen only reads the current limits here; the reply lands in Display under the
             // same "이체한도변경조회" key, which must be registered in clsGlobal.htDisplay first or the
             // reply has no form to reach.
@@ -2583,7 +2583,7 @@ namespace BrineTo
 			string strGateWay = "S_RIBC2210";
 			string strGateWayMod = "S_RIBC2210_1";
 			string[,] med = XmlFormat.get_C2210("");
-			string[,] medMod = XmlFormat.C2210_1;
+			string[,] medMod = XmlFormat.get_C2210_1();
 			string strSend = XmlGenerator.Generator("자주쓰는입금계좌목록조회", med, strGateWayMod, medMod, strGateWay, "자주쓰는입금계좌목록조회");
 			PdaHttp.SendToServer("자주쓰는입금계좌목록조회", strSend);
 		}
@@ -2603,7 +2603,7 @@ namespace BrineTo
 			string strGateWay = "S_RIBC2239";
 			string strGateWayMod = "S_RIBC2210_1";
 			string[,] med = XmlFormat.get_C2210("");
-			string[,] medMod = XmlFormat.C2210_1;
+			string[,] medMod = XmlFormat.get_C2210_1();
 			string strSend = XmlGenerator.Generator("입금계좌목록갱신", med, strGateWayMod, medMod, strGateWay, "입금계좌목록갱신");
 			PdaHttp.SendToServer("입금계좌목록갱신", strSend);
 		}

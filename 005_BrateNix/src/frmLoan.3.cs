@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BrimeVik;
 using BrimeVik.DateTimePickerControl;
-using BrimeVik.KeyPad;
 
 namespace BrateNix
 {

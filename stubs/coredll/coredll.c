@@ -3,7 +3,6 @@
 #include <spawn.h>
 #include <stdlib.h>
 #include <string.h>
-#include <signal.h>
 
 extern char **environ;
 
@@ -20,7 +19,6 @@ int CreateProcess(const char *imageName, const char *cmdLine, void *pa, void *ta
     for (char *c = path; *c; c++)
         if (*c == '\\')
             *c = '/';
-    signal(SIGCHLD, SIG_IGN);
     ok = posix_spawnp(&pid, "mono", NULL, NULL, argv, environ) == 0;
     free(path);
     if (!ok)

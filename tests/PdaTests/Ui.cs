@@ -41,3 +41,26 @@ namespace PdaTests
         public void Dispose() { timer.Dispose(); }
     }
 }
+
+namespace PdaTests
+{
+    // The server stand-in hosted in the test process and set as the proxy of every WebRequest.
+    public static class Host
+    {
+        public static readonly string Dir = System.IO.Path.GetDirectoryName(typeof(Host).Assembly.Location);
+
+        public static BankServer.Server Start(string updateDir = null)
+        {
+            System.Net.Sockets.TcpListener l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            BankServer.Server s = new BankServer.Server(port, updateDir ?? Dir, System.IO.Path.Combine(Dir, "NPKI"), System.IO.Path.Combine(Dir, "BankData.xml"));
+            s.Start();
+            // PdaLib leaves its version-list response open: one process runs the updater several times here.
+            System.Net.ServicePointManager.DefaultConnectionLimit = 100;
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:" + port);
+            return s;
+        }
+    }
+}

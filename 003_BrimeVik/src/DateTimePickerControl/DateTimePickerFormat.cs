@@ -6,6 +6,7 @@ namespace BrimeVik.DateTimePickerControl
     public enum DateTimePickerFormat
     {
         Long,
+        LongDate = Long,
         Short
     }
 }
