@@ -1088,7 +1088,7 @@ namespace LanveRio
 				}
 				else
 				{
-					strRemk = strMsg1;
+					strRemk = strMsg2;
 				}
 				MessageBox.Show(strRemk, strMoney);
 				#endregion

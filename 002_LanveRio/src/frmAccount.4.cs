@@ -296,8 +296,8 @@ namespace LanveRio
             txtEventInAcctNote.Text = "";
             txtEventUserTelNo.Text = clsGlobal.strUserTelNo;
 
-            // Codes are appended without clearing the list, so the list keeps any items already
-            // present from earlier calls.
+            // The list is cleared first, so the codes are not repeated on later calls.
+            cbEventCode.Items.Clear();
             string[] s_code = clsGlobal.GetEvent_Code();
             for (int i = 0; i < s_code.Length; i++)
             {

@@ -20,10 +20,10 @@ namespace LanveRio
             try
             {
                 eResultDate.Value = DateTime.Today;
-                // eDate is parsed from its text form, so this assumes a date part before the first
+                // eResultDate is parsed from its text form, so this assumes a date part before the first
                 // space with '-' separators in year-month-day order. Any other layout makes sl too
                 // short or fails Convert, and the catch below shows the exception.
-                string[] s = eDate.Value.ToString().Split(" ".ToCharArray());
+                string[] s = eResultDate.Value.ToString().Split(" ".ToCharArray());
                 string[] sl = s[0].Split("-".ToCharArray());
                 string syyyy = sl[0];
                 string smm = sl[1];
@@ -33,8 +33,6 @@ namespace LanveRio
                 {
                     syyyy = "20" + syyyy;
                 }
-                // The range ends today (eResultDate) but the offsets below count back from eDate,
-                // not from today.
                 DateTime dtmStart = new DateTime(Convert.ToInt32(syyyy), Convert.ToInt32(smm), Convert.ToInt32(sdd));
             	
                 // Index 0 is today only; 1 is seven days back; 2 and 3 are one and three months
@@ -138,6 +136,17 @@ namespace LanveRio
             string strXml = XmlGenerator.Generator("계좌잔액및비밀번호검증", OutRec_01, "S_RIBC2090", "계좌잔액및비밀번호검증");
 
             PdaHttp.SendToServer("계좌잔액및비밀번호검증", strXml);
+        }
+
+        /// <summary>
+        /// 로그오프 (서버 세션 종료)
+        /// </summary>
+        private void SearchLogin2(string strLogGubun, string strUserId)
+        {
+            string[,] OutRec_01 = new string[,] { { "고객번호", clsGlobal.userno }, { "로그구분", strLogGubun }, { "사용자ID", strUserId } };
+            string strXml = XmlGenerator.Generator("로그오프", OutRec_01, "S_RIBC0020", "로그오프");
+
+            PdaHttp.SendToServer("로그오프", strXml);
         }
 
         private void gridRemitResult_Click(object sender, System.EventArgs e)

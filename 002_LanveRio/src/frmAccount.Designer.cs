@@ -428,6 +428,7 @@ namespace LanveRio
             this.tbTransfer.Controls.Add(this.tabPage4);
             this.tbTransfer.Controls.Add(this.tabPage5);
             this.tbTransfer.Font = new System.Drawing.Font("바탕", 9.75F, System.Drawing.FontStyle.Bold);
+            this.tbTransfer.Alignment = System.Windows.Forms.TabAlignment.Bottom;
             this.tbTransfer.SelectedIndex = 0;
             this.tbTransfer.Size = new System.Drawing.Size(248, 296);
             this.tbTransfer.SelectedIndexChanged += new System.EventHandler(this.tbTransfer_SelectedIndexChanged);

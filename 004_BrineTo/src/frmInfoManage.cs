@@ -322,6 +322,7 @@ namespace BrineTo
             this.tabInfo.Controls.Add(this.tabPage3);
             this.tabInfo.Controls.Add(this.tabPage1);
             this.tabInfo.Font = new System.Drawing.Font("바탕", 9.75F, System.Drawing.FontStyle.Bold);
+            this.tabInfo.Alignment = System.Windows.Forms.TabAlignment.Bottom;
             this.tabInfo.SelectedIndex = 0;
             this.tabInfo.Size = new System.Drawing.Size(248, 296);
             this.tabInfo.SelectedIndexChanged += new System.EventHandler(this.tabInfo_SelectedIndexChanged);
@@ -1532,7 +1533,7 @@ namespace BrineTo
             }
             else
             {
-                tabInfo.SelectedIndex = 0;
+                tabInfo_SelectedIndexChanged(sender, e);
             }
 
             if (!clsGlobal.bIsRegistTransPassWord)
@@ -2397,11 +2398,10 @@ namespace BrineTo
 				return;
 			}
 
-			// Unlike the new values, the old values still end in "원" after the commas are removed.
 			string[,] med = XmlFormat.get_C2142
 				(
-				txtOldOneDayRemitLimit.Text.Replace(",", ""),
-				txtOldOneTimeRemitLimit.Text.Replace(",", ""),
+				txtOldOneDayRemitLimit.Text.Replace(",", "").Replace("원", ""),
+				txtOldOneTimeRemitLimit.Text.Replace(",", "").Replace("원", ""),
 				txtNewOneDayRemitLimit.Text.Replace(",", ""),
 				txtNewOneTimeRemitLimit.Text.Replace(",", "")
 				);
@@ -2759,7 +2759,7 @@ namespace BrineTo
 			if (m_bRegistPassOk)
 			{
 				BrimeVik.frmProvider provider = new BrimeVik.frmProvider();
-				provider.showForm("LanveRio", "frmAccount");
+				provider.showForm("LanveRio", "LanveRio.frmAccount");
 				this.Dispose();
 				return;
 			}

@@ -145,6 +145,7 @@ namespace BrateNix
             this.tabLoan.Controls.Add(this.tabPage2);
             this.tabLoan.Controls.Add(this.tabPage3);
             this.tabLoan.Font = new System.Drawing.Font("바탕", 9F, System.Drawing.FontStyle.Bold);
+            this.tabLoan.Alignment = System.Windows.Forms.TabAlignment.Bottom; // 장치(CE)의 탭은 아래에 놓인다
             this.tabLoan.SelectedIndex = 0;
             this.tabLoan.Size = new System.Drawing.Size(248, 296);
             this.tabLoan.SelectedIndexChanged += new System.EventHandler(this.tabLoan_SelectedIndexChanged);

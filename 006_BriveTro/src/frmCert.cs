@@ -10,7 +10,7 @@ namespace BriveTro
 	/// <summary>
 	/// frmCert에 대한 요약 설명입니다.
 	/// </summary>
-    public class frmCert : System.Windows.Forms.Form
+    public unsafe class frmCert : System.Windows.Forms.Form
     {
           /// <summary>
           /// Shared instance handed out by getInstance; Dispose clears it.
@@ -52,6 +52,8 @@ namespace BriveTro
                 frmcert = null;
                 if (disposing)
                 {
+                      // Under Mono, Show sets the menu after Load: a form disposed in Load must have none.
+                      this.Menu = null;
                       if (components != null)
                       {
                             components.Dispose();

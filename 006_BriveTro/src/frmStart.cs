@@ -163,6 +163,8 @@ namespace BriveTro
 				System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, 
 				System.Windows.Forms.MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 			{			
+				// Application.Exit raises Closing under Mono (not on the device): asked once is enough.
+				this.Closing -= new System.ComponentModel.CancelEventHandler(this.frmStart_Closing);
 				Application.Exit();
 			}
 			else
@@ -183,6 +185,7 @@ namespace BriveTro
 				System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, 
 				System.Windows.Forms.MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 			{			
+				this.Closing -= new System.ComponentModel.CancelEventHandler(this.frmStart_Closing);
 				Application.Exit();
 			}
 			else

@@ -64,3 +64,37 @@ namespace PdaTests
         }
     }
 }
+
+namespace PdaTests
+{
+    // Reaches a form's designer fields and event handlers as a user's tap would.
+    public static class Ui
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object form, string field)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, All);
+                if (f != null) return (T)f.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, field);
+        }
+
+        /// <summary>Calls a handler "name(object, EventArgs)" (or any method by its arguments) of the form.</summary>
+        public static object Call(object form, string name, params object[] args)
+        {
+            if (args.Length == 0) args = new object[] { form, EventArgs.Empty };
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+                foreach (MethodInfo m in t.GetMethods(All))
+                    if (m.Name == name && m.DeclaringType == t && m.GetParameters().Length == args.Length)
+                        try { return m.Invoke(m.IsStatic ? null : form, args); }
+                        catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+            throw new MissingMethodException(form.GetType().Name, name);
+        }
+
+        /// <summary>Lets pending messages (paint, timers, BeginInvoke) run.</summary>
+        public static void Pump() { Application.DoEvents(); }
+    }
+}
