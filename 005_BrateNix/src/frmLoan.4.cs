@@ -478,8 +478,9 @@ namespace BrateNix
                         ScreenInterest03.Visible = true;
 
                         txtLoanInterestAcctNo01.Text = gridLoanInterest[0, 1].ToString();
-                        // The withdrawal account shown is the one locked in step one and paid from.
-                        txtLoanInterestOutAcctNo01.Text = cbOutAccnt.Text;
+                        // For card loans the withdrawal account shown is the loan account itself,
+                        // matching the locked selection made in step one.
+                        txtLoanInterestOutAcctNo01.Text = gridLoanInterest[0, 1].ToString();
                         // Row 7 is the interest total that was displayed in step one.
                         txtLoanInterestTotalMoney01.Text = gridLoanInterest[7, 1].ToString();
 

@@ -151,10 +151,14 @@ namespace BankServer
             if (a == null) return q.Error("40001");
             if (a.Get("계좌비밀번호") != password) return q.Error("20001");
             if (a.Num("잔액") + a.Num("승인한도") < amount) return q.Error("20002");
-            a.SetAttributeValue("잔액", a.Num("잔액") - amount);
-            a.Add(new XElement("거래", new XAttribute("거래일자", DateTime.Today.ToString("yyyyMMdd")), new XAttribute("거래시간", DateTime.Now.ToString("HHmmss")),
-                new XAttribute("적요", "대출이자"), new XAttribute("출금금액", amount), new XAttribute("입금금액", 0),
-                new XAttribute("거래후잔액", a.Get("잔액")), new XAttribute("거래점", "인터넷"), new XAttribute("비고", l.Get("계좌번호"))));
+            // A limit loan's own demand account stands both as a 계좌 and as the 대출: both move.
+            foreach (XElement e in new[] { Held(q.Customer, "계좌", outNo), Held(q.Customer, "대출", outNo) }.Where(e => e != null))
+            {
+                e.SetAttributeValue("잔액", e.Num("잔액") - amount);
+                e.Add(new XElement("거래", new XAttribute("거래일자", DateTime.Today.ToString("yyyyMMdd")), new XAttribute("거래시간", DateTime.Now.ToString("HHmmss")),
+                    new XAttribute("적요", "대출이자"), new XAttribute("출금금액", amount), new XAttribute("입금금액", 0),
+                    new XAttribute("거래후잔액", e.Get("잔액")), new XAttribute("거래점", "인터넷"), new XAttribute("비고", l.Get("계좌번호"))));
+            }
             l.SetAttributeValue("이자기산일", to.ToString("yyyyMMdd"));
             l.SetAttributeValue("다음이자납입일", to.AddMonths(1).ToString("yyyyMMdd"));
             return null;

@@ -213,7 +213,7 @@ namespace PdaTests
             long[] due = Interest(Loan("13001234565"), DateTime.Today);
             string total = clsGlobal.getMoney((due[0] + due[1]).ToString());
             Assert.Equal(total, F<C1FlexGrid>("gridLoanInterest")[7, 1]);
-            Assert.Equal("120-01-234561", Text("cbOutAccnt"));
+            Assert.Equal("130-01-234565", Text("cbOutAccnt"));
 
             Pay("1111");
             Assert.Contains("계좌비밀번호가 일치하지 않습니다.", boxes.Last);
@@ -221,9 +221,9 @@ namespace PdaTests
             Tap("cmdLoanInterestCancel_Click");
             Assert.True(Shown("ScreenInterest00"));
             Assert.Equal(total, F<C1FlexGrid>("gridLoanInterest")[7, 1]);
-            Pay("4321");
+            Pay("1234");
             Assert.True(Shown("ScreenInterest03"));
-            Assert.Equal(new[] { "130-01-234565", "120-01-234561", total },
+            Assert.Equal(new[] { "130-01-234565", "130-01-234565", total },
                 new[] { Text("txtLoanInterestAcctNo01"), Text("txtLoanInterestOutAcctNo01"), Text("txtLoanInterestTotalMoney01") });
             Tap("cmdLoanInterestOk01_Click");
             Pick("cbInterestAccnt00", "13001234565");
