@@ -3,13 +3,6 @@ using System.Collections;
 using System.Reflection;
 using System.Windows.Forms;
 using BrimeVik;
-using Org.BouncyCastle.Asn1.X509;
-using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Crypto.Generators;
-using Org.BouncyCastle.Crypto.Operators;
-using Org.BouncyCastle.Math;
-using Org.BouncyCastle.Security;
-using Org.BouncyCastle.X509;
 using Xunit;
 
 namespace PdaTests
@@ -96,6 +89,8 @@ namespace PdaTests
             Assert.Equal(expected, Util.addRateDotPercent(input));
         }
 
+        static readonly BankServer.ServerCrypto Server = new BankServer.ServerCrypto(System.IO.Path.Combine(Host.Dir, "ServerCA"));
+
         [Fact]
         public void GetEncryptE2EPadsOnlyWhenOn()
         {
@@ -107,27 +102,30 @@ namespace PdaTests
             Assert.Equal("", Util.getEncryptE2E("", 24, ' '));
             Assert.Equal("E2E 암호화중 에러가 발생하였습니다.", Assert.Throws<Exception>(() => Util.getEncryptE2E("123", 12, ' ')).Message);
 
-            clsGlobal.strE2EServersingData = SelfSignedCert();
+            clsGlobal.strE2EServersingData = Server.E2ECertBase64;
             string field = Util.getEncryptE2E("1000", 13, '0');
             Assert.StartsWith("^|BT|^CRYPTO=Y,", field);
             Assert.Contains(",DEC_LEN=13,PW_LEN=13,", field);
-            Assert.DoesNotContain("1000", field);
+            Assert.Equal("0000000001000", Server.OpenField(field));
             clsGlobal.bApplyE2E = false;
         }
 
-        static string SelfSignedCert()
+        [Fact]
+        public void RequestSealedByGeneratorOpensOnTheServer()
         {
-            RsaKeyPairGenerator kpg = new RsaKeyPairGenerator();
-            kpg.Init(new KeyGenerationParameters(new SecureRandom(), 1024));
-            AsymmetricCipherKeyPair pair = kpg.GenerateKeyPair();
-            X509V3CertificateGenerator gen = new X509V3CertificateGenerator();
-            gen.SetSerialNumber(BigInteger.One);
-            gen.SetIssuerDN(new X509Name("CN=E2E"));
-            gen.SetSubjectDN(new X509Name("CN=E2E"));
-            gen.SetNotBefore(DateTime.UtcNow.AddDays(-1));
-            gen.SetNotAfter(DateTime.UtcNow.AddDays(1));
-            gen.SetPublicKey(pair.Public);
-            return Convert.ToBase64String(gen.Generate(new Asn1SignatureFactory("SHA256WITHRSA", pair.Private)).GetEncoded());
+            Assert.Equal(1, XmlCert2.LoadCert("-----BEGIN CERTIFICATE-----\n" + Server.ServerCertBase64 + "\n-----END CERTIFICATE-----\n"));
+            clsGlobal.userno = "0001";
+            clsGlobal.strJuminNo = "8001011234567";
+            clsGlobal.strSecChal1 = clsGlobal.strSecChal2 = "";
+            string sent = XmlGenerator.Generator("계좌목록조회", XmlFormat.get_D0010("0001", "8001011234567"), "S_RIBD0010", "계좌목록조회");
+
+            byte[] key;
+            string opened = Server.OpenRequest(System.Web.HttpUtility.UrlDecode(sent, System.Text.Encoding.GetEncoding(949)), out key);
+            Assert.Equal("<?xml version=\"1.0\" encoding=\"euc-kr\"?><REQUEST><COMMON><COM_CHANNEL_KBN>D3</COM_CHANNEL_KBN><COM_CIF_NO>0001</COM_CIF_NO>"
+                + "<COM_JUMIN_NO>8001011234567</COM_JUMIN_NO><COM_SEC_CHAL1></COM_SEC_CHAL1><COM_SEC_CHAL2></COM_SEC_CHAL2><TRXNM>계좌목록조회</TRXNM>"
+                + "<TRXID>S_RIBD0010</TRXID></COMMON><INDIVIDUAL><고객번호>0001</고객번호><주민등록번호>8001011234567</주민등록번호><거래구분>1</거래구분>"
+                + "<보안계좌조회구분>2</보안계좌조회구분><인터넷제한여부>1</인터넷제한여부></INDIVIDUAL></REQUEST>",
+                System.Web.HttpUtility.ParseQueryString(opened, System.Text.Encoding.GetEncoding(949))["CLIENTXML"]);
         }
 
         [Theory]
