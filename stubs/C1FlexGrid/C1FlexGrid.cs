@@ -32,6 +32,7 @@ namespace C1.Win.C1FlexGrid
 			DoubleBuffered = true;
 			SetStyle(ControlStyles.ResizeRedraw, true);
 			vbar.Visible = hbar.Visible = false;
+			vbar.Width = hbar.Height = 13;	// the device's scroll bar size, which the grid sizes were laid out with
 			vbar.Scroll += delegate { Invalidate(); };
 			hbar.Scroll += delegate { Invalidate(); };
 			Controls.Add(vbar);
@@ -132,7 +133,8 @@ namespace C1.Win.C1FlexGrid
 			Invalidate();
 		}
 
-		private int RowHeight { get { return (Styles.Normal.Font ?? Font).Height + 4; } }
+		/// <summary>A 9pt line and a 1-pixel margin above and below: 14 pixels, as on the device.</summary>
+		private int RowHeight { get { return (Styles.Normal.Font ?? Font).Height + 2; } }
 
 		private int ColWidth(int c)
 		{

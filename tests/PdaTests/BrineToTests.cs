@@ -160,7 +160,7 @@ namespace PdaTests
 
             boxes.Answer = text => DialogResult.Yes;
             C1FlexGrid grid = F<C1FlexGrid>("gridInAcctList");
-            Ui.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 20, (grid.Styles.Normal.Font.Height + 4) * 3 / 2, 0));
+            Ui.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 20, (grid.Styles.Normal.Font.Height + 2) * 3 / 2, 0));
             Ui.Call(form, "cmdInAcctDel_Click");
             Assert.Equal("입금은행 : 신한은행\r\n입금계좌 : 11002345678\r\n예금주 : 이바다", boxes.Last);
             Assert.Equal(5, Rows);

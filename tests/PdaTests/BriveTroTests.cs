@@ -51,7 +51,7 @@ namespace PdaTests
             Assert.StartsWith("12월 20일(일) 00:00부터", detail.Text);
             Assert.Contains("중단됩니다.\r\n이용에", detail.Text);
 
-            int rowHeight = grid.Styles.Normal.Font.Height + 4;
+            int rowHeight = grid.Styles.Normal.Font.Height + 2;
             Ui.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 20, rowHeight * 5 / 2, 0));
             Ui.Call(notice, "gridNotice_Click");
             Assert.StartsWith("은행은 어떠한 경우에도", detail.Text);
