@@ -17,6 +17,7 @@ using Org.BouncyCastle.OpenSsl;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
 using Org.BouncyCastle.X509;
+using BrimeVik;
 
 namespace BankServer
 {
@@ -106,28 +107,17 @@ namespace BankServer
             return new CmsEnvelopedData(Convert.FromBase64String(base64)).GetRecipientInfos().GetRecipients().First().GetContent(key);
         }
 
-        /// <summary>SEED-CBC with PKCS7 padding; the IV leads the cipher text.</summary>
-        byte[] Seed(bool encrypt, byte[] key, byte[] data)
-        {
-            IBufferedCipher cipher = CipherUtilities.GetCipher("SEED/CBC/PKCS7PADDING");
-            byte[] iv = new byte[16];
-            if (encrypt) random.NextBytes(iv); else Array.Copy(data, iv, 16);
-            cipher.Init(encrypt, new ParametersWithIV(new KeyParameter(key), iv));
-            if (!encrypt) return cipher.DoFinal(data, 16, data.Length - 16);
-            return iv.Concat(cipher.DoFinal(data)).ToArray();
-        }
-
         /// <summary>Opens "sealed session key,cipher text" made by the client's MakeINIpluginData.</summary>
         public string OpenRequest(string iniPluginData, out byte[] sessionKey)
         {
             string[] parts = iniPluginData.Split(',');
             sessionKey = Unseal(serverKey, parts[0]);
-            return Encoding.UTF8.GetString(Seed(false, sessionKey, Convert.FromBase64String(parts[1])));
+            return Encoding.UTF8.GetString(SeedCbc.Run(false, sessionKey, Convert.FromBase64String(parts[1])));
         }
 
         public string SealReply(byte[] sessionKey, string xml)
         {
-            return Convert.ToBase64String(Seed(true, sessionKey, Encoding.UTF8.GetBytes(xml)));
+            return Convert.ToBase64String(SeedCbc.Run(true, sessionKey, Encoding.UTF8.GetBytes(xml)));
         }
 
         public string OpenField(string value)
@@ -140,7 +130,7 @@ namespace BankServer
                 if (i > 0) fields[part.Substring(0, i)] = part.Substring(i + 1);
             }
             byte[] key = Unseal(e2eKey, fields["ENVELOP_DATA"]);
-            return Encoding.UTF8.GetString(Seed(false, key, Convert.FromBase64String(fields["ENC_DATA"])));
+            return Encoding.UTF8.GetString(SeedCbc.Run(false, key, Convert.FromBase64String(fields["ENC_DATA"])));
         }
 
         public bool VerifySigned(string base64Cms, out string content, out string signerName)

@@ -164,17 +164,6 @@ namespace BrimeVik
             return Convert.ToBase64String(gen.Generate(new CmsProcessableByteArray(key), CmsEnvelopedGenerator.SeedCbc).GetEncoded());
         }
 
-        /// <summary>SEED-CBC with PKCS7 padding; the IV leads the cipher text.</summary>
-        static byte[] Seed(bool encrypt, byte[] key, byte[] data)
-        {
-            IBufferedCipher cipher = CipherUtilities.GetCipher("SEED/CBC/PKCS7PADDING");
-            byte[] iv = new byte[16];
-            if (encrypt) random.NextBytes(iv); else Array.Copy(data, iv, 16);
-            cipher.Init(encrypt, new ParametersWithIV(new KeyParameter(key), iv));
-            if (!encrypt) return cipher.DoFinal(data, 16, data.Length - 16);
-            return iv.Concat(cipher.DoFinal(data)).ToArray();
-        }
-
         /// <summary>Text: sealed session key, ',' and the SEED-CBC cipher text of data, both base64.</summary>
         public static char* MakeINIpluginData(int vf, string alg, string data, string timeURL)
         {
@@ -183,7 +172,7 @@ namespace BrimeVik
             {
                 sessionKey = new byte[16];
                 random.NextBytes(sessionKey);
-                return Str(SealKey(serverCert, sessionKey) + "," + Convert.ToBase64String(Seed(true, sessionKey, Encoding.UTF8.GetBytes(data))));
+                return Str(SealKey(serverCert, sessionKey) + "," + Convert.ToBase64String(SeedCbc.Run(true, sessionKey, Encoding.UTF8.GetBytes(data))));
             }
             catch (Exception)
             {
@@ -195,7 +184,7 @@ namespace BrimeVik
         {
             try
             {
-                return Str(Encoding.UTF8.GetString(Seed(false, sessionKey, Convert.FromBase64String(data))));
+                return Str(Encoding.UTF8.GetString(SeedCbc.Run(false, sessionKey, Convert.FromBase64String(data))));
             }
             catch (Exception)
             {
@@ -236,7 +225,7 @@ namespace BrimeVik
         {
             byte[] key;
             if (!skidKeys.TryGetValue(sid, out key)) return Fail(ERR_ENCRYPT);
-            return Str(Convert.ToBase64String(Seed(true, key, Encoding.UTF8.GetBytes(data))));
+            return Str(Convert.ToBase64String(SeedCbc.Run(true, key, Encoding.UTF8.GetBytes(data))));
         }
 
         #endregion

@@ -54,14 +54,7 @@ namespace PdaTests
                 (long)(used * 3 * Math.Max(0, (end - Day(l, "다음이자납입일")).Days) / 36500) };
         }
 
-        /// <summary>The keypad as a user taps it: the field, its digits, 확인.</summary>
-        void Keypad(string field, string digits)
-        {
-            Tap(field + "_GotFocus");
-            string[] keys = { "cmdZero", "cmdOne", "cmdTwo", "cmdThree", "cmdFour", "cmdFive", "cmdSix", "cmdSeven", "cmdEight", "cmdNine" };
-            foreach (char d in digits) Tap(keys[d - '0'] + "_Click");
-            Tap("cmdOk_Click");
-        }
+        void Keypad(string field, string digits) { Ui.Keypad(form, field, digits); }
 
         /// <summary>Step 1 shown: the withdrawal password, 납부, the security card and transfer password, 확인.</summary>
         void Pay(string password)
@@ -69,9 +62,9 @@ namespace PdaTests
             Keypad("txtOutAccntPW", password);
             Tap("cmdInterest00_Click");
             Assert.True(Shown("ScreenInterest01"));
-            string[] card = ((string)Data.Elements("고객").First().Attribute("보안카드")).Split(' ');
-            Keypad("txtSecCode_01", card[int.Parse(clsGlobal.strSecChal1) - 1].Substring(0, 2));
-            Keypad("txtSecCode_02", card[int.Parse(clsGlobal.strSecChal2) - 1].Substring(2));
+            string[] card = Security.Card();
+            Keypad("txtSecCode_01", card[0]);
+            Keypad("txtSecCode_02", card[1]);
             F<TextBox>("txtElecSec").Text = "135790";
             Tap("cmdLoanInterestOk_Click");
         }

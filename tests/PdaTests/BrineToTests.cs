@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using BrimeVik;
 using BrineTo;
 using C1.Win.C1FlexGrid;
@@ -35,14 +34,7 @@ namespace PdaTests
 
         string Text(string name) { return F<TextBox>(name).Text; }
 
-        /// <summary>Taps a keypad field, its digits and 확인.</summary>
-        void Keypad(string field, string digits)
-        {
-            Ui.Call(form, field + "_GotFocus");
-            foreach (char d in digits)
-                Ui.Call(form, "cmd" + new[] { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine" }[d - '0'] + "_Click");
-            Ui.Call(form, "cmdOk_Click");
-        }
+        void Keypad(string field, string digits) { Ui.Keypad(form, field, digits); }
 
         /// <summary>The new limits, then the transfer password and the security card numbers asked for.</summary>
         void ChangeLimits(string day, string once, string transferPassword)
@@ -50,15 +42,14 @@ namespace PdaTests
             Keypad("txtNewOneDayRemitLimit", day);
             Keypad("txtNewOneTimeRemitLimit", once);
             Ui.Call(form, "cmdRemitLimit_Click");
-            XElement customer = XElement.Load(Host.Dir + "/BankData.xml").Elements("고객").First(c => c.Attribute("고객번호").Value == clsGlobal.userno);
             F<TextBox>("txtRemitLimitTransSec").Text = transferPassword;
             if (clsGlobal.secrtype == "5")
-                Keypad("txtOtpCardNo", BankServer.Bank.Otp(customer.Attribute("OTP비밀키").Value, (long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds / 30));
+                Keypad("txtOtpCardNo", Security.Otp());
             else
             {
-                string[] card = customer.Attribute("보안카드").Value.Split(' ');
-                Keypad("txtSecCode_01", card[int.Parse(clsGlobal.strSecChal1) - 1].Substring(0, 2));
-                Keypad("txtSecCode_02", card[int.Parse(clsGlobal.strSecChal2) - 1].Substring(2));
+                string[] card = Security.Card();
+                Keypad("txtSecCode_01", card[0]);
+                Keypad("txtSecCode_02", card[1]);
             }
             Ui.Call(form, "cmdOk02_Click");
         }

@@ -62,16 +62,15 @@ namespace PdaTests
         /// <summary>The security card numbers at the challenges, or the OTP code, with the transfer password.</summary>
         void Secure(string card1, string card2, string otp, string pw)
         {
-            XElement c = Customer(clsGlobal.userno == "1000000001" ? Sky : Sea);
             if (clsGlobal.secrtype == "5")
-                Set(otp, BankServer.Bank.Otp((string)c.Attribute("OTP비밀키"), (long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds / 30));
+                Set(otp, Security.Otp());
             else
             {
-                string[] card = ((string)c.Attribute("보안카드")).Split(' ');
-                Set(card1, card[int.Parse(clsGlobal.strSecChal1) - 1].Substring(0, 2));
-                Set(card2, card[int.Parse(clsGlobal.strSecChal2) - 1].Substring(2));
+                string[] card = Security.Card();
+                Set(card1, card[0]);
+                Set(card2, card[1]);
             }
-            Set(pw, (string)c.Attribute("이체비밀번호"));
+            Set(pw, (string)Security.Customer.Attribute("이체비밀번호"));
         }
 
         void Step1(string pw, string bank, string account, string money)

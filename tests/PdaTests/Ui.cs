@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -96,5 +98,42 @@ namespace PdaTests
 
         /// <summary>Lets pending messages (paint, timers, BeginInvoke) run.</summary>
         public static void Pump() { Application.DoEvents(); }
+
+        /// <summary>The keypad (Screen99) as a user taps it: the field, its digits, 확인.</summary>
+        public static void Keypad(object form, string field, string digits)
+        {
+            string[] keys = { "cmdZero", "cmdOne", "cmdTwo", "cmdThree", "cmdFour", "cmdFive", "cmdSix", "cmdSeven", "cmdEight", "cmdNine" };
+            Call(form, field + "_GotFocus");
+            Pump();
+            foreach (char d in digits)
+            {
+                Call(form, keys[d - '0'] + "_Click");
+                Pump();
+            }
+            Call(form, "cmdOk_Click");
+            Pump();
+        }
+    }
+
+    // What the logged-in customer of the data file answers at the security step.
+    public static class Security
+    {
+        public static XElement Customer
+        {
+            get { return XElement.Load(System.IO.Path.Combine(Host.Dir, "BankData.xml")).Elements("고객").First(c => (string)c.Attribute("고객번호") == BrimeVik.clsGlobal.userno); }
+        }
+
+        /// <summary>The OTP code of this moment.</summary>
+        public static string Otp()
+        {
+            return BankServer.Bank.Otp((string)Customer.Attribute("OTP비밀키"), (long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds / 30);
+        }
+
+        /// <summary>The security card digits asked for: the first two of the number at COM_SEC_CHAL1, the last two at COM_SEC_CHAL2.</summary>
+        public static string[] Card()
+        {
+            string[] card = ((string)Customer.Attribute("보안카드")).Split(' ');
+            return new[] { card[int.Parse(BrimeVik.clsGlobal.strSecChal1) - 1].Substring(0, 2), card[int.Parse(BrimeVik.clsGlobal.strSecChal2) - 1].Substring(2) };
+        }
     }
 }
