@@ -35,8 +35,6 @@ namespace BankServer
             return n;
         }
 
-        XElement Own(XElement c, string no) { return c.Elements("계좌").FirstOrDefault(a => a.Get("계좌번호") == no); }
-
         #region 조회
 
         /// <summary>The account's summary, then its history newest first: the period asked, or the last 10 without one.
@@ -44,7 +42,7 @@ namespace BankServer
         [Trx("S_RIBD1110", "S_RIBD1140", "S_RIBD1120", "S_RIBD1150", "S_RIBD1160", "S_RIBD1180", "S_RIBD1185", "S_RIBD1130", "S_RIBD1143")]
         Reply History(Req q)
         {
-            XElement c = q.Customer, a = Own(c, q.Open("계좌번호"));
+            XElement c = q.Customer, a = Held(c, "계좌", q.Open("계좌번호"));
             if (a == null) return q.Error("30003");
             string name = a.Get("상품명") == "" ? a.Get("과목명") : a.Get("상품명");
             XElement last = a.Elements("거래").LastOrDefault();
@@ -121,7 +119,7 @@ namespace BankServer
         /// <summary>The customer's withdrawal account (출금계좌번호) with its password and the money, or the refusal.</summary>
         Reply Withdrawal(Req q, long amount, out XElement a)
         {
-            a = Own(q.Customer, q.Open("출금계좌번호"));
+            a = Held(q.Customer, "계좌", q.Open("출금계좌번호"));
             if (a == null || a.Get("인터넷뱅킹출금계좌여부") != "1") return q.Error("30003");
             if (q.Open("출금계좌비밀번호") != a.Get("계좌비밀번호")) return q.Error("20001");
             return amount > a.Num("잔액") ? q.Error("20002") : null;
@@ -206,12 +204,12 @@ namespace BankServer
         }
 
         /// <summary>Moves money on one of our accounts and writes its history row.</summary>
-        static void Book(XElement a, long amount, string memo)
+        static void Book(XElement a, long amount, string memo, string branch = "모바일", string note = "")
         {
             a.SetAttributeValue("잔액", a.Num("잔액") + amount);
             a.Add(new XElement("거래", new XAttribute("거래일자", Today), new XAttribute("거래시간", DateTime.Now.ToString("HHmmss")),
                 new XAttribute("적요", memo), new XAttribute("출금금액", Math.Max(-amount, 0)), new XAttribute("입금금액", Math.Max(amount, 0)),
-                new XAttribute("거래후잔액", a.Get("잔액")), new XAttribute("거래점", "모바일"), new XAttribute("비고", "")));
+                new XAttribute("거래후잔액", a.Get("잔액")), new XAttribute("거래점", branch), new XAttribute("비고", note)));
         }
 
         #endregion

@@ -17,11 +17,6 @@ namespace BankServer
     {
         const decimal OverdueRate = 3m;
 
-        static XElement Held(XElement c, string tag, string no)
-        {
-            return c.Elements(tag).FirstOrDefault(e => e.Get("계좌번호") == no);
-        }
-
         static DateTime Day(string s)
         {
             DateTime d;
@@ -114,7 +109,7 @@ namespace BankServer
                 string from = l.Get("이자기산일");
                 Reply e = PayInterest(q, l, q.Open("출금계좌번호"), q.Open("출금비밀번호"), normal + overdue, to);
                 if (e != null) return e;
-                l.Add(new XElement("거래", new XAttribute("거래일자", DateTime.Today.ToString("yyyyMMdd")), new XAttribute("거래내용", "이자납입"),
+                l.Add(new XElement("거래", new XAttribute("거래일자", Today), new XAttribute("거래내용", "이자납입"),
                     new XAttribute("이자종류", overdue > 0 ? "연체이자" : "정상이자"), new XAttribute("금액", normal + overdue), new XAttribute("원금", 0),
                     new XAttribute("이자", normal + overdue), new XAttribute("이자시작일", from),
                     new XAttribute("이자종료일", to.ToString("yyyyMMdd")), new XAttribute("대출잔액", Used(l))));
@@ -136,7 +131,7 @@ namespace BankServer
             if (normal + overdue <= 0) return q.Error("40003");
             if (q.Svc == "L1231") return PayInterest(q, l, q.Open("출금계좌번호"), q.Open("출금계좌비밀번호"), normal + overdue, DateTime.Today) ?? q.Ok();
             Reply r = q.Ok();
-            r.Add("이자수입종료일", DateTime.Today.ToString("yyyyMMdd")).Add("이자금액", normal + overdue).Add("한도초과미수이자", 0)
+            r.Add("이자수입종료일", Today).Add("이자금액", normal + overdue).Add("한도초과미수이자", 0)
                 .Add("한도미사용수수료", 0).Add("카드론미수수수료", 0).Add("이자합계금액", normal + overdue);
             return r;
         }
@@ -153,12 +148,7 @@ namespace BankServer
             if (a.Num("잔액") + a.Num("승인한도") < amount) return q.Error("20002");
             // A limit loan's own demand account stands both as a 계좌 and as the 대출: both move.
             foreach (XElement e in new[] { Held(q.Customer, "계좌", outNo), Held(q.Customer, "대출", outNo) }.Where(e => e != null))
-            {
-                e.SetAttributeValue("잔액", e.Num("잔액") - amount);
-                e.Add(new XElement("거래", new XAttribute("거래일자", DateTime.Today.ToString("yyyyMMdd")), new XAttribute("거래시간", DateTime.Now.ToString("HHmmss")),
-                    new XAttribute("적요", "대출이자"), new XAttribute("출금금액", amount), new XAttribute("입금금액", 0),
-                    new XAttribute("거래후잔액", e.Get("잔액")), new XAttribute("거래점", "인터넷"), new XAttribute("비고", l.Get("계좌번호"))));
-            }
+                Book(e, -amount, "대출이자", "인터넷", l.Get("계좌번호"));
             l.SetAttributeValue("이자기산일", to.ToString("yyyyMMdd"));
             l.SetAttributeValue("다음이자납입일", to.AddMonths(1).ToString("yyyyMMdd"));
             return null;

@@ -49,6 +49,12 @@ namespace BankServer
             return Data.Descendants(tag).FirstOrDefault(e => e.Get(attr) == value);
         }
 
+        /// <summary>The customer's own 계좌 or 대출 with that number, or null.</summary>
+        public static XElement Held(XElement c, string tag, string no)
+        {
+            return c.Elements(tag).FirstOrDefault(e => e.Get("계좌번호") == no);
+        }
+
         /// <summary>An error reply: the code with its messages from the 오류 list.</summary>
         public Reply Error(string svc, string code)
         {
