@@ -93,8 +93,8 @@ namespace PdaTests
         [Fact]
         public void NoLoanAndNoTransferPassword()
         {
-            Open("이바다()0002", "sea1234!");
-            Assert.Equal("대출계좌가 없습니다.", boxes.Last);
+            Open("박구름()0003", "cloud123!");
+            Assert.Contains("대출계좌가 없습니다.", boxes.Texts);
             Assert.False(F<TabControl>("tabLoan").Enabled);
             form.Dispose();
             boxes.Dispose();

@@ -96,14 +96,14 @@ namespace PdaTests
             Open(Sky, true);
             Assert.Contains("김하늘님의 접속시간은", Text("txtInfo"));
             C1FlexGrid grid = F<C1FlexGrid>("grdAccount");
-            Assert.Equal(6, grid.Rows.Count);
+            Assert.Equal(7, grid.Rows.Count);
             Assert.Equal(new object[] { "가온보통예금", "110-01-234567", "1,520,000", "2019.03.12", "" }, Enumerable.Range(0, 5).Select(c => grid[1, c]));
             Tab(2);
-            Assert.Equal(new object[] { "110-01-234567", "120-01-234561", "130-01-234565" }, F<ComboBox>("cboOutAcnt_00").Items.Cast<object>());
+            Assert.Equal(new object[] { "110-01-234567", "120-01-234561", "130-01-234565", "155-01-234566" }, F<ComboBox>("cboOutAcnt_00").Items.Cast<object>());
             Tab(0);
             Assert.False(F<TextBox>("txtInfo").Visible);
-            Assert.Equal(6, F<C1FlexGrid>("grdAccount").Rows.Count);
-            Assert.Equal(5, F<ComboBox>("cboAccount_00").Items.Count);
+            Assert.Equal(7, F<C1FlexGrid>("grdAccount").Rows.Count);
+            Assert.Equal(6, F<ComboBox>("cboAccount_00").Items.Count);
         }
 
         [Theory]
