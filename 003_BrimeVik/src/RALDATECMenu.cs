@@ -158,8 +158,8 @@ namespace BrimeVik
         }
     
         /// <summary>
-        /// Exit shows no wait cursor, and init_PicButton does not reset the exit pair, so its on
-        /// picture stays visible after another tab is pressed.
+        /// Exit shows no wait cursor; init_PicButton puts its on picture back when another tab is
+        /// pressed.
         /// </summary>
         protected void picExit_off_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
@@ -175,8 +175,7 @@ namespace BrimeVik
     
     
         /// <summary>
-        /// Puts the account, loan and info tabs back to their off picture; the exit pair is left as
-        /// it is.
+        /// Puts the account, loan, info and exit tabs back to their off picture.
         /// </summary>
         public void init_PicButton()
         {
@@ -186,6 +185,8 @@ namespace BrimeVik
             this.picInfoManage_on.Visible = false;
             this.picLoan_off.Visible = true;
             this.picLoan_on.Visible = false;
+            this.picExit_off.Visible = true;
+            this.picExit_on.Visible = false;
         }
     }
 }

@@ -151,7 +151,7 @@ namespace BrimeVik
                 data = "<사용목적>" + data + "=" + strPurpose;
 
                 // PKCS7 서명
-                strSign = new string(XmlCert2.PKCS7SignData("sha1", data, PdaHttp.TimeURL));
+                strSign = new string(XmlCert2.PKCS7SignData("sha256", data, PdaHttp.TimeURL));
 
                 if (strSign == null || strSign.Equals(string.Empty))
                 {
@@ -325,17 +325,21 @@ namespace BrimeVik
         /// <returns></returns>
         private static String getFieldSize(int len)
         {
-            // Example: 80 becomes "93" and 90 becomes "104". The added 13 or 14 covers the
-            // "FIELD_SIZE=" label plus its own two or three digits.
+            // Example: 80 becomes "93", 90 becomes "104" and 990 becomes "1005". The added 13, 14
+            // or 15 covers the "FIELD_SIZE=" label plus its own two, three or four digits.
             try
             {
                 if (len < 87)
                 {
                     len += 13;
                 }
-                else
+                else if (len < 986)
                 {
                     len += 14;
+                }
+                else
+                {
+                    len += 15;
                 }
             }
             catch (Exception)

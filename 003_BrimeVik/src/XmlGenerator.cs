@@ -25,7 +25,7 @@ namespace BrimeVik
 
                 XmlElement root = xmldoc.CreateElement("CYMEDOR-XML");
 
-                if (format.Length == 0)
+                if (format.Length > 0)
                 {
                     string tempstr = getBody(gatename, format);
                     root.AppendChild(xmldoc.CreateTextNode(tempstr));
@@ -183,6 +183,7 @@ namespace BrimeVik
             catch (System.Exception except)
             {
                 MessageBox.Show(except.ToString());
+                throw;
             }
 
             return RetunData;
@@ -205,6 +206,7 @@ namespace BrimeVik
             catch (System.Exception except)
             {
                 MessageBox.Show(except.ToString());
+                throw;
             }
 
             return RetunData;

@@ -155,6 +155,8 @@ namespace BrimeVik
                 catch (Exception except)
                 {
                     MessageBox.Show(except.ToString());
+                    clsGlobal.bIsErrorCode = true;
+                    return;
                 }
 
                 //송수신한 데이터 화면에 출력.

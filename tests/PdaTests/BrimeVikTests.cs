@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BrimeVik;
@@ -126,6 +127,50 @@ namespace PdaTests
                 + "<TRXID>S_RIBD0010</TRXID></COMMON><INDIVIDUAL><고객번호>0001</고객번호><주민등록번호>8001011234567</주민등록번호><거래구분>1</거래구분>"
                 + "<보안계좌조회구분>2</보안계좌조회구분><인터넷제한여부>1</인터넷제한여부></INDIVIDUAL></REQUEST>",
                 System.Web.HttpUtility.ParseQueryString(opened, System.Text.Encoding.GetEncoding(949))["CLIENTXML"]);
+
+            sent = XmlGenerator.Generator("계좌목록조회", XmlFormat.get_D0010("0001", "8001011234567"));
+            opened = Server.OpenRequest(System.Web.HttpUtility.UrlDecode(sent, System.Text.Encoding.GetEncoding(949)), out key);
+            Assert.EndsWith("<CYMEDOR-XML><계좌목록조회><고객번호>0001</고객번호><주민등록번호>8001011234567</주민등록번호><거래구분>1</거래구분>"
+                + "<보안계좌조회구분>2</보안계좌조회구분><인터넷제한여부>1</인터넷제한여부></계좌목록조회></CYMEDOR-XML>",
+                System.Web.HttpUtility.ParseQueryString(opened, System.Text.Encoding.GetEncoding(949))["CLIENTXML"]);
+        }
+
+        [Fact]
+        public void FailedEncryptionStopsTheRequest()
+        {
+            FieldInfo userKey = typeof(XmlCert2).GetField("userKey", BindingFlags.NonPublic | BindingFlags.Static);
+            FieldInfo serverCert = typeof(XmlCert2).GetField("serverCert", BindingFlags.NonPublic | BindingFlags.Static);
+            object key = userKey.GetValue(null), cert = serverCert.GetValue(null);
+            using (Boxes box = new Boxes())
+                try
+                {
+                    userKey.SetValue(null, null);
+                    Assert.ThrowsAny<Exception>(() => XmlGenerator.Generator("전자서명등록", XmlFormat.get_C9010("0001", "8001011234567", "D2003", "서명"), "S_RIBC9010", "전자서명등록"));
+                    serverCert.SetValue(null, null);
+                    Assert.ThrowsAny<Exception>(() => XmlGenerator.Generator("계좌목록조회", XmlFormat.get_D0010("0001", "8001011234567"), "S_RIBD0010", "계좌목록조회"));
+                    Assert.Contains("데이터를 암호화하지 못했습니다.", box.Last);
+                }
+                finally
+                {
+                    userKey.SetValue(null, key);
+                    serverCert.SetValue(null, cert);
+                }
+        }
+
+        [Fact]
+        public void TransactionSignatureUsesSha256()
+        {
+            BankServer.Server host = Host.Start();
+            try
+            {
+                Login.As("김하늘()0001", "sky1234!");
+                Org.BouncyCastle.Cms.CmsSignedData signed = new Org.BouncyCastle.Cms.CmsSignedData(Convert.FromBase64String(Util.getSign("당행 즉시이체", "(1)거래일자:2024-03-15\r\n")));
+                Assert.Equal("2.16.840.1.101.3.4.2.1", signed.GetSignerInfos().GetSigners().Cast<Org.BouncyCastle.Cms.SignerInformation>().First().DigestAlgOid);
+            }
+            finally
+            {
+                host.Stop();
+            }
         }
 
         [Theory]
@@ -241,7 +286,7 @@ namespace PdaTests
             Form form = new Form();
             form.Controls.Add(menu);
             form.Show();
-            string[] tabs = { "picAccount", "picLoan", "picInfoManage" };
+            string[] tabs = { "picAccount", "picLoan", "picInfoManage", "picExit" };
             Func<string, bool> on = name => ((PictureBox)typeof(RALDATECMenu).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu)).Visible;
             foreach (string tab in tabs)
             {
