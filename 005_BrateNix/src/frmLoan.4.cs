@@ -574,6 +574,8 @@ namespace BrateNix
                                grdDeal.Redraw = false;
                                grdDeal.ClipSeparators = "|\n";
                                grdDeal.Cols.Count = 8;
+                               // Column 1 takes back the default width that the other layouts set to 0.
+                               grdDeal.Cols[1].Width = -1;
                                grdDeal.Cols[2].Width = 110;
                                grdDeal.Cols[3].Width = 110;
                                grdDeal.Cols[4].Width = 110;

@@ -188,9 +188,8 @@ namespace BrateNix
 			}
 			else if(clsGlobal.strObjName == "txtOutAccntPW")
 			{
-				// This sets the OTP field's limit, not txtOutAccntPW's, and the password text is
-				// assigned from txtInput regardless.
-				txtOtpCardNo.MaxLength = 4;
+				// The password text is assigned here only; txtInput_TextChanged does not mirror it.
+				txtOutAccntPW.MaxLength = 4;
 				txtInput.MaxLength = 4;
 				txtOutAccntPW.Text = txtInput.Text;
 			}
@@ -199,12 +198,11 @@ namespace BrateNix
 		}
 		private void cmdOne_Click(object sender, System.EventArgs e)
 		{
-			// A selection inside the pad is deleted before the digit is appended. Replace removes
-			// every copy of the selected text, not just the selected range. For example, with
-			// "1212" and "12" selected, the result is "" before the digit is added.
+			// A selection inside the pad, and only the selected range, is deleted before the digit
+			// is appended.
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 			}
 			// Setting Text directly bypasses MaxLength, because that limit only applies to typed
 			// keystrokes. A pad press can therefore make the text longer than the limit set in
@@ -215,7 +213,7 @@ namespace BrateNix
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 			}
 			txtInput.Text = txtInput.Text + "2";
 		}
@@ -223,7 +221,7 @@ namespace BrateNix
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 			}
 			txtInput.Text = txtInput.Text + "3";
 		}
@@ -231,7 +229,7 @@ namespace BrateNix
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 			}
 			txtInput.Text = txtInput.Text + "4";
 		}
@@ -239,7 +237,7 @@ namespace BrateNix
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 			}
 			txtInput.Text = txtInput.Text + "5";
 		}
@@ -247,7 +245,7 @@ namespace BrateNix
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 			}
 			txtInput.Text = txtInput.Text + "6";
 		}
@@ -255,7 +253,7 @@ namespace BrateNix
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 			}
 			txtInput.Text = txtInput.Text + "7";
 		}
@@ -263,7 +261,7 @@ namespace BrateNix
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 			}
 			txtInput.Text = txtInput.Text + "8";
 		}
@@ -271,7 +269,7 @@ namespace BrateNix
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 			}
 			txtInput.Text = txtInput.Text + "9";
 		}
@@ -279,7 +277,7 @@ namespace BrateNix
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 			}
 			txtInput.Text = txtInput.Text + "0";			
 		}
@@ -291,7 +289,7 @@ namespace BrateNix
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				txtInput.Text = txtInput.Text.Replace(txtInput.SelectedText, "");
+				txtInput.Text = txtInput.Text.Remove(txtInput.SelectionStart, txtInput.SelectionLength);
 				// When there is a selection, Delete removes only that text and leaves the last
 				// character in place.
 				return;

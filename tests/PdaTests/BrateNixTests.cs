@@ -158,6 +158,10 @@ namespace PdaTests
             Assert.Equal(3, grid.Rows.Count);
             Assert.Equal(new object[] { "2026.11.15", "11:05:12", "어음결제", "4,968,151", "0", "어음", "-4,968,151", "본점" },
                 Enumerable.Range(0, 8).Select(c => grid[1, c]));
+            Pick("cboAccount_01", "30101234560");
+            Tap("cmdDealSearch_Click");
+            Assert.Equal("이자납입", grid[2, 1]);
+            Assert.NotEqual(0, grid.Cols[1].Width);
         }
 
         [Fact]
