@@ -75,7 +75,8 @@ namespace LanveRio
 				{
 					grdAccount.Rows.Count = 0;
 				}
-                // Rebuilt on every pass so it matches only the rows added below.
+                // Rebuilt on every pass so they match only the rows added below.
+                clsGlobal.aryOutAccnt.Clear();
                 clsGlobal.aryOutAcctgubun.Clear();
 				foreach (string[,] tempArr in clsGlobal.arylstAllAcnt)
 				{
@@ -1041,6 +1042,7 @@ namespace LanveRio
 				txtInMemo.Text = txtYouMemo_00.Text;
 				clsGlobal.htRemtInfo.Add("가상계좌출금기관번호", XmlParser.hash["가상계좌출금기관번호"].ToString());
 				clsGlobal.htRemtInfo.Add("가상계좌입금기관번호", XmlParser.hash["가상계좌입금기관번호"].ToString());
+				clsGlobal.htRemtInfo.Add("수수료", XmlParser.hash["수수료"].ToString());
 				clsGlobal.htRemtInfo.Add("전화번호", XmlParser.hash["전화번호"].ToString());
 				clsGlobal.htRemtInfo.Add("입금계좌번호", XmlParser.hash["입금계좌번호"].ToString());
 

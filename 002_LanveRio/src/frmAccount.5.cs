@@ -441,9 +441,10 @@ namespace LanveRio
 			if( clsGlobal.bIsErrorCode )
 				return;
 
-			// The second stage is chosen by the exact combo text. Any other bank name, even a
-			// variant spelling, goes to the other-bank branch.
-			if( this.cboInBank_00.Text == "신한은행" )
+			// The second stage is chosen by the same bank codes as cmdRemit_Click, so it matches
+			// the first stage that was sent.
+			String sInBankCode = clsGlobal.getBankCode(this.cboInBank_00.Text);
+			if( sInBankCode.Equals("88") || sInBankCode.Equals("26") || sInBankCode.Equals("21") )
 			{				
 				String sOutAcct = this.txtAcntPwd_02.Text;
 				String sAcnt = this.txtAcctno.Text.Replace("-", "");
@@ -463,7 +464,7 @@ namespace LanveRio
 					String sPayFee="", sBankCode="";
 					if(clsGlobal.htRemtInfo.Contains("수수료"))
 					{
-						sPayFee = clsGlobal.htRemtInfo["정상수수료금액"].ToString();
+						sPayFee = clsGlobal.htRemtInfo["수수료"].ToString();
 					}
 					if(clsGlobal.htRemtInfo.Contains("가상계좌출금기관번호"))
 					{

@@ -176,7 +176,8 @@ namespace BankServer
         }
 
         /// <summary>Step two: the transfer step one kept, after the security step and a signature naming its account and
-        /// amount. Money moves, both accounts get a history row, the customer a transfer-result row.</summary>
+        /// amount. Money moves, both accounts get a history row, the customer a transfer-result row (a virtual account's
+        /// with the fee its step two names).</summary>
         [Trx("S_RIBD2003", "S_RIBD2013", "S_RIBD2043", "S_RIBD2023")]
         Reply TransferFinish(Req q)
         {
@@ -194,6 +195,7 @@ namespace BankServer
             else t.SetAttributeValue("잔액", t.Num("잔액") + amount);
 
             x.SetAttributeValue("종류", null);
+            if (q.Svc == "D2043") x.SetAttributeValue("수수료", q["수수료"]);
             x.Add(new XAttribute("처리결과", "정상"), new XAttribute("처리구분", "2"), new XAttribute("이체일자", Today),
                 new XAttribute("이체시간", DateTime.Now.ToString("HHmmss")), new XAttribute("이용매체", "모바일"),
                 new XAttribute("이체일련번호", (Data.Descendants("이체결과").Select(e => e.Num("이체일련번호")).DefaultIfEmpty().Max() + 1).ToString("000000")));

@@ -104,6 +104,7 @@ namespace PdaTests
             Assert.False(F<TextBox>("txtInfo").Visible);
             Assert.Equal(7, F<C1FlexGrid>("grdAccount").Rows.Count);
             Assert.Equal(6, F<ComboBox>("cboAccount_00").Items.Count);
+            Assert.Equal(F<ComboBox>("cboOutAcnt_00").Items.Cast<object>(), clsGlobal.aryOutAccnt.Cast<object>());
         }
 
         [Theory]
@@ -171,6 +172,7 @@ namespace PdaTests
         [InlineData(Sky, "신한은행", "11002345678", "이바다", "1,510,000")]
         [InlineData(Sky, "우리은행", "1002345678901", "정민수", "1,510,000")]
         [InlineData(Sky, "신한은행", "56201234567890", "가온쇼핑", "1,510,000")]
+        [InlineData(Sky, "신한은행 ", "11002345678", "이바다", "1,510,000")]
         [InlineData(Sea, "신한은행", "11001234567", "김하늘", "810,000")]
         public void TransferInTwoSteps(string user, string bank, string account, string holder, string balance)
         {
@@ -194,7 +196,7 @@ namespace PdaTests
             Tap("btRemitInquiry_Click");
             C1FlexGrid results = F<C1FlexGrid>("gridRemitResult");
             Assert.Equal(2, results.Rows.Count);
-            Assert.Equal(new object[] { "정상", holder, "10,000" }, new[] { results[1, 0], results[1, 7], results[1, 8] });
+            Assert.Equal(new object[] { "정상", holder, "10,000", "0" }, new[] { results[1, 0], results[1, 7], results[1, 8], results[1, 9] });
         }
 
         [Fact]
