@@ -565,10 +565,10 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                // String.Replace removes every occurrence of the selected text, not only the
-                // selected span. For example, 1212 with 12 selected becomes empty before the digit
-                // is added. The new digit always goes at the end, never at the caret.
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                // Only the selected span is removed. For example, 1212 with the first 12 selected
+                // becomes 12 before the digit is added. The new digit always goes at the end, never
+                // at the caret.
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             this.txtInput.Text = this.txtInput.Text + "1";
         }
@@ -580,7 +580,7 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             this.txtInput.Text = this.txtInput.Text + "2";
         }
@@ -592,7 +592,7 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             this.txtInput.Text = this.txtInput.Text + "3";
         }
@@ -604,7 +604,7 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             this.txtInput.Text = this.txtInput.Text + "4";
         }
@@ -616,7 +616,7 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             this.txtInput.Text = this.txtInput.Text + "5";
         }
@@ -628,7 +628,7 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             this.txtInput.Text = this.txtInput.Text + "6";
         }
@@ -640,7 +640,7 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             this.txtInput.Text = this.txtInput.Text + "7";
         }
@@ -652,7 +652,7 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             this.txtInput.Text = this.txtInput.Text + "8";
         }
@@ -664,7 +664,7 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             this.txtInput.Text = this.txtInput.Text + "9";
         }
@@ -676,7 +676,7 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             this.txtInput.Text = this.txtInput.Text + "0";
         }
@@ -697,10 +697,10 @@ namespace LanveRio
         {
             if(this.txtInput.SelectedText.Length > 0)
             {
-                // Same rule as the digit keys: every occurrence of the selected text is removed.
+                // Same rule as the digit keys: only the selected span is removed.
                 // With no selection, one character comes off the end. On empty text nothing
                 // happens.
-                this.txtInput.Text = this.txtInput.Text.Replace(this.txtInput.SelectedText, "");
+                this.txtInput.Text = this.txtInput.Text.Remove(this.txtInput.SelectionStart, this.txtInput.SelectionLength);
             }
             else if(this.txtInput.Text.Length > 0)
             {

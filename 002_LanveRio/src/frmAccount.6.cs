@@ -418,7 +418,7 @@ namespace LanveRio
 				return;
 			}
 
-			ck = 0;
+			e.Handled = true;
 		}
 
 		private void  cmdCancel_Click(object sender, System.EventArgs e)

@@ -273,7 +273,7 @@ namespace LanveRio
 					gridAccntInfo.Redraw = false;						// DataBinding 된 Source 갱신시 사용안함.
 					gridAccntInfo.ClipSeparators = "|\n";			// Text Add 시 구분자를 |, 줄바꿈으로 재설정
 					gridAccntInfo.Cols.Count = 6;
-					gridAccntInfo.AddItem("상품명|계좌번호[130,Left]|고객명|신규일자|만기일자|계좌잔액[120,Right]");
+					gridAccntInfo.AddItem("상품명|계좌번호|고객명|신규일자|만기일자|계좌잔액");
 					gridAccntInfo.Rows.Fixed = 1;
 
 					gridAccntInfo.Cols[1].Width = 103;
