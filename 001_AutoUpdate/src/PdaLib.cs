@@ -52,6 +52,8 @@ namespace AutoUpdate
 			{
 				int readLen = (totalRecv + 100 > webRes.ContentLength) ? (int) (webRes.ContentLength -totalRecv) : 100;
 				readLen = streamRes.Read(buffer, totalRecv, readLen);
+				if (readLen == 0)
+					throw new IOException("Version list ended before its length: " + totalRecv);
 				totalRecv += readLen;
 			}while(totalRecv < webRes.ContentLength);
 
@@ -114,7 +116,16 @@ namespace AutoUpdate
 
 				string[] tokens = tmp.Split(' ');
 
-				VersionItem item = new VersionItem(tokens);
+				VersionItem item;
+				try
+				{
+					item = new VersionItem(tokens);
+				}
+				catch
+				{
+					r.Close();
+					throw;
+				}
 
 				if (!IsRelativeFileName(item.name))
 				{
@@ -180,7 +191,7 @@ namespace AutoUpdate
 
 					if (DeleStatusChange != null)
 					{
-						if (totalProgress > webResponse.ContentLength)
+						if (webResponse.ContentLength > -1 && totalProgress > webResponse.ContentLength)
 						{
 							DeleStatusChange.Invoke(100, (Int32) (totalProgressEntire*100/downTotalSize), 100, 100, item.length, item.length);
 							break;

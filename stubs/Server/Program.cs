@@ -111,7 +111,14 @@ namespace BankServer
             }
             FileInfo file = files.FirstOrDefault(f => "files/wm5/" + f.Name == path);
             if (file == null) res.StatusCode = 404;
-            else Send(res, File.ReadAllBytes(file.FullName), "application/octet-stream");
+            else
+            {
+                // A file goes out chunked, without a content length, as a web server may send it.
+                byte[] body = File.ReadAllBytes(file.FullName);
+                res.ContentType = "application/octet-stream";
+                res.SendChunked = true;
+                res.OutputStream.Write(body, 0, body.Length);
+            }
         }
 
         /// <summary>A title line that changes with any file, then "name date length position" a file.</summary>

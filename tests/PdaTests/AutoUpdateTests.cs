@@ -2,7 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using AutoUpdate;
 using Xunit;
@@ -54,6 +58,8 @@ namespace PdaTests
             Directory.CreateDirectory(Updates);
             File.WriteAllText(Path.Combine(Updates, "upd1.txt"), "하나");
             File.WriteAllText(Path.Combine(Updates, "upd2.txt"), "two");
+            string big = new string('x', 20000);
+            File.WriteAllText(Path.Combine(Updates, "upd3.txt"), big);
             File.Delete(Path.Combine(Host.Dir, "Wm5Inf.dat"));
             BankServer.Server server = Host.Start(Updates);
             try
@@ -61,6 +67,7 @@ namespace PdaTests
                 RunUpdater();
                 Assert.Equal("하나", File.ReadAllText(Path.Combine(Host.Dir, "upd1.txt")));
                 Assert.Equal("two", File.ReadAllText(Path.Combine(Host.Dir, "upd2.txt")));
+                Assert.Equal(big, File.ReadAllText(Path.Combine(Host.Dir, "upd3.txt")));
                 Assert.Contains("upd2.txt", File.ReadAllText(Path.Combine(Host.Dir, "Wm5Inf.dat")));
                 Assert.False(File.Exists(Path.Combine(Host.Dir, "Wm5Inf.dat.Imsi")));
                 Assert.True(StartedAndKilled());
@@ -86,6 +93,35 @@ namespace PdaTests
                 Assert.Equal("자동 업데이트를 정상적으로 수행하지 못했습니다. 인터넷 연결 상태를 확인 후 시도하세요.", boxes.Last);
             }
             Assert.False(StartedAndKilled());
+        }
+
+        [Fact]
+        public void VersionListCutShortFailsInsteadOfHanging()
+        {
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port);
+            new Thread(delegate()
+            {
+                using (TcpClient c = server.AcceptTcpClient())
+                {
+                    StreamReader request = new StreamReader(c.GetStream());
+                    while (request.ReadLine() != "") { }
+                    byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 100\r\n\r\nWm5 1\r\n");
+                    c.GetStream().Write(reply, 0, reply.Length);
+                }
+                server.Stop();
+            }).Start();
+
+            Exception error = null;
+            Thread update = new Thread(delegate()
+            {
+                try { new PdaLib("Wm5Inf.dat", "http://mywallet.example/", "").Upgrade(); }
+                catch (Exception e) { error = e; }
+            }) { IsBackground = true };
+            update.Start();
+            Assert.True(update.Join(10000));
+            Assert.IsType<IOException>(error);
         }
 
         /// <summary>Runs PdaLib on a version list read from a folder (file: URIs), the old list being "old".</summary>
