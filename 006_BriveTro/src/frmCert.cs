@@ -245,6 +245,7 @@ namespace BriveTro
 			{
 				System.Windows.Forms.MessageBox.Show(err.ToString());
 				this.Dispose();
+				return ;
 			}
 			
 			
@@ -392,7 +393,7 @@ namespace BriveTro
 			{
 				BrimeVik.clsGlobal.userno = BrimeVik.XmlParser.hash["고객번호"].ToString();
 			}
-			if(BrimeVik.XmlParser.hash.Contains("COM_SEC_CHK") == true)
+			if(BrimeVik.XmlParser.hash.Contains("보안매체정보") == true)
 			{
 				BrimeVik.clsGlobal.secrtype = BrimeVik.XmlParser.hash["보안매체정보"].ToString();				
 			}

@@ -198,21 +198,27 @@ namespace BriveTro
 				try
 				{
 					BrimeVik.PdaHttp.SendToServer("공지사항","");
-					aryNotice = (ArrayList)BrimeVik.XmlParser.hash["공지사항"];
+					// With no notices the reply has no 공지사항 loop: the list stays empty.
+					if (BrimeVik.XmlParser.hash.Contains("공지사항"))
+						aryNotice = (ArrayList)BrimeVik.XmlParser.hash["공지사항"];
 				
 					gridNotice.Rows.Count =0;
 					//grid에 뿌려주기
 					AddGridNotice();
 					// Column 1 keeps the full content at zero width for the text box; Cols.MinSize
-					// 0 allows this.
-					gridNotice.Cols[1].Width= 0;
-					gridNotice.Cols[2].Width = 200;
+					// 0 allows this. AddGridNotice makes the three columns with its first notice.
+					if (gridNotice.Rows.Count > 0)
+					{
+						gridNotice.Cols[1].Width= 0;
+						gridNotice.Cols[2].Width = 200;
+					}
 					gridNotice.Redraw = true;
 				
 				}
-				catch (Exception)
+				catch (Exception err)
 				{
-					// Any failure in fetching or filling closes this screen.
+					// Any failure in fetching or filling is shown, then closes this screen.
+					System.Windows.Forms.MessageBox.Show(err.ToString());
 					this.Dispose();
 				}
 			}

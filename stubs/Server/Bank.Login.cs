@@ -26,7 +26,8 @@ namespace BankServer
 
             session = Sessions.Start(c);
             Reply r = new Reply("D0010", "00000");
-            r.Copy(c, "고객번호", "고객성명", "고객선택구분", "고객상태", "보안매체정보", "전화번호", "최종접속일자", "최종접속시간");
+            r.Copy(c, "고객번호", "고객성명", "고객선택구분", "고객상태", "전화번호", "최종접속일자", "최종접속시간");
+            if (c.Attribute("보안매체정보") != null) r.Add("보안매체정보", c.Get("보안매체정보"));   // none registered: no field
             r.Add("COM_JUMIN_NO", c.Get("실명번호")).Add("COM_SEC_CHK", "Y");
             if (c.Get("보안매체정보") != "5")
             {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using BrimeVik;
 using BriveTro;
 using C1.Win.C1FlexGrid;
@@ -63,6 +64,16 @@ namespace PdaTests
             Assert.Equal(4, list.Items.Count);
             Assert.StartsWith("김하늘()0001 ", list.Items[0].ToString());
             Assert.Equal(0, list.SelectedIndex);
+
+            // With no notices the screen stays, empty, and OK still leads on.
+            Open<frmCert>().Dispose();
+            Ui.Get<BankServer.Bank>(server, "bank").Data.Elements("공지").Remove();
+            Ui.Call(start, "picLogin_off_Click");
+            notice = Open<frmNotice>();
+            Assert.False(notice.IsDisposed);
+            Assert.Equal("", Ui.Get<TextBox>(notice, "txtNoticeDetail").Text);
+            Ui.Call(notice, "picOk_off_Click");
+            Assert.NotNull(Open<frmCert>());
         }
 
         [Theory]
@@ -163,6 +174,15 @@ namespace PdaTests
             Assert.Equal(medium, clsGlobal.secrtype);
             Assert.Equal(medium == "2", clsGlobal.strSecChal1.Length == 2);
             Assert.Equal(screen == "frmDuoCust", clsGlobal.bIsDuChoice);
+        }
+
+        [Fact]
+        public void CustomerWithoutSecurityMediumLogsIn()
+        {
+            Ui.Get<BankServer.Bank>(server, "bank").Find("고객", "인증서사용자", "김하늘()0001").Attribute("보안매체정보").Remove();
+
+            Assert.Equal("frmAccount", Assert.Single(Login.Submit("김하늘()0001", "sky1234!")).GetType().Name);
+            Assert.Equal("", clsGlobal.secrtype);
         }
 
         [Fact]
