@@ -320,7 +320,7 @@ namespace BriveTro
 
                 // An empty signature means signing failed; GetLastError then holds the code shown
                 // to the user.
-                string strRetVal = new string(BrimeVik.XmlCert2.PKCS7SignData("SHA1", strURLdata, BrimeVik.PdaHttp.TimeURL));
+                string strRetVal = new string(BrimeVik.XmlCert2.PKCS7SignData("SHA256", strURLdata, BrimeVik.PdaHttp.TimeURL));
 
                 if (strRetVal.Length == 0)
                 {
