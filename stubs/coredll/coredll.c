@@ -1,4 +1,4 @@
-/* Stand-in for the device's coredll.dll: CreateProcess only, as 001_AutoUpdate calls it.
+/* Stand-in for the device's coredll.dll: CreateProcess only, as AutoUpdate calls it.
    Starts the given .exe under mono and returns at once (non-zero on success, as on the device). */
 #include <spawn.h>
 #include <stdlib.h>
