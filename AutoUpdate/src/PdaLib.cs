@@ -43,8 +43,7 @@ namespace AutoUpdate
 
 		public void Upgrade()
 		{
-			WebRequest webReq = WebRequest.Create(pathVersion+datFile);
-			WebResponse webRes = webReq.GetResponse();
+			WebResponse webRes = WebRequest.Create(pathVersion+datFile).GetResponse();
 			Stream streamRes = webRes.GetResponseStream();
 			byte[] buffer = new byte[webRes.ContentLength];
 			int totalRecv = 0;
@@ -60,8 +59,8 @@ namespace AutoUpdate
 
 			FileStream f_stream = new FileStream(AppPath + datFileImsi, System.IO.FileMode.Create);
 
-			byte[] strTemp = Encoding.UTF8.GetBytes(Encoding.Default.GetString(buffer, 0, buffer.Length));
-			f_stream.Write(strTemp, 0, strTemp.Length);
+			byte[] utf8Data = Encoding.UTF8.GetBytes(Encoding.Default.GetString(buffer, 0, buffer.Length));
+			f_stream.Write(utf8Data, 0, utf8Data.Length);
 			f_stream.Close();
 
 			#region "Wm5Inf.dat" 만들기
@@ -82,8 +81,7 @@ namespace AutoUpdate
 						if (tmp == null)
 							break;
 
-						string[] tokens = tmp.Split(' ');
-						VersionItem item = new VersionItem(tokens);
+						VersionItem item = new VersionItem(tmp.Split(' '));
 
 						table.Add(item.name, item);
 					}
@@ -168,8 +166,7 @@ namespace AutoUpdate
 					DeleChangeVersionItem.Invoke(item);
 				}
 				
-				WebRequest webRequest = WebRequest.Create(pathFile + item.name);
-				WebResponse webResponse = webRequest.GetResponse();
+				WebResponse webResponse = WebRequest.Create(pathFile + item.name).GetResponse();
 				byte[] buf = new byte[1024*8];
 
 				string saveDir = (item.position == 1 ? @"\windows\" : PdaLib.AppPath);
@@ -208,15 +205,13 @@ namespace AutoUpdate
 			#region "Wm5Inf.dat" 지우고, "Wm5Inf.dat.Imsi" 를 "Wm5Inf.dat" 로 바꿈
 			try
 			{
-				FileInfo fi = new FileInfo(AppPath + datFile);
-				fi.Delete();
+				new FileInfo(AppPath + datFile).Delete();
 			}
 			catch
 			{
 			}
 
-			FileInfo fi1 = new FileInfo(PdaLib.AppPath + datFileImsi);
-			fi1.MoveTo(PdaLib.AppPath + datFile);
+			new FileInfo(PdaLib.AppPath + datFileImsi).MoveTo(PdaLib.AppPath + datFile);
 			#endregion
 		}
 

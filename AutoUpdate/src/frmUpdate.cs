@@ -157,8 +157,7 @@ namespace AutoUpdate
 		/// </summary>
 		static void Main() 
 		{
-			frmUpdate frm = new frmUpdate();
-			Application.Run(frm);
+			Application.Run(new frmUpdate());
 		}
 
 		private void frmUpdate_Load(object sender, System.EventArgs e)
@@ -203,8 +202,7 @@ namespace AutoUpdate
 			label1.Text = "자동업데이트 종료";
 			label1.Update();
 			
-			ProcessInfo pro = new ProcessInfo();
-			CreateProcess(PdaLib.AppPath + "BriveTro.exe", "", IntPtr.Zero, IntPtr.Zero, 0, 0, IntPtr.Zero, IntPtr.Zero, new byte[128], pro);
+			CreateProcess(PdaLib.AppPath + "BriveTro.exe", "", IntPtr.Zero, IntPtr.Zero, 0, 0, IntPtr.Zero, IntPtr.Zero, new byte[128], new ProcessInfo());
 
 			this.Dispose();
 		}
@@ -230,17 +228,13 @@ namespace AutoUpdate
 
 		private Int32 GetFilesCount(string theDir)
 		{
-			string[] files =Directory.GetFiles(theDir, "*");
-			return files.Length;
+			return Directory.GetFiles(theDir, "*").Length;
 		}
 
 		private string GetFileName(string theDir) 
 		{
 			string[] files =Directory.GetFiles(theDir);
-			string str = files[files.Length-1];
-
-			FileInfo fi = new FileInfo(str);
-			return fi.Name;
+			return new FileInfo(files[files.Length-1]).Name;
 		}
 
 		private void SetDelFile(string theDir)
