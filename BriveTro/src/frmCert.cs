@@ -355,8 +355,8 @@ namespace BriveTro
 							break;
 						case 1:
 						case 2: // 조회/이체 양미리(D) 또는 공동인증서만 미리(E)
-							frmDuoCust uservv = new frmDuoCust();
-							uservv.Show();
+							frmDuoCust frmDuo = new frmDuoCust();
+							frmDuo.Show();
 							this.Dispose();
 							break;
 						case 3:
