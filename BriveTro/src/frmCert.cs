@@ -301,7 +301,7 @@ namespace BriveTro
 				{
 					BrimeVik.clsGlobal.iCertCount = 0;
 				}
-				BrimeVik.clsGlobal.certpass  = this.txtCertPwd.Text.ToString();
+				BrimeVik.clsGlobal.certpass  = this.txtCertPwd.Text;
 			
 				//인증서 암호 검사 ( PIN_COMPARISON )
                 int ret = BrimeVik.XmlCert2.LogIn(BrimeVik.clsGlobal.iCertCount, BrimeVik.clsGlobal.certpass);

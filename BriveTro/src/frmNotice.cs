@@ -245,9 +245,9 @@ namespace BriveTro
 				}
 				
 
-				strTitle = s[1,1].ToString();
-				strDate  =  BrimeVik.clsGlobal.getDate(s[4,1].ToString().Replace("/",""));
-				strContent = s[2,1].ToString();
+				strTitle = s[1,1];
+				strDate  =  BrimeVik.clsGlobal.getDate(s[4,1].Replace("/",""));
+				strContent = s[2,1];
 			    
 				gridNotice.AddItem(strDate+"|" + strContent + "|" +strTitle);
 			}
