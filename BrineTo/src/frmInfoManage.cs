@@ -1996,97 +1996,97 @@ namespace BrineTo
 		{
 			// When text is selected, every occurrence of the selected substring is removed, not
 			// only the selection. The digit is then appended at the end, not at the cursor.
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			((TextBox)txtInput).Text = ((TextBox)txtInput).Text + "1";
+			txtInput.Text = txtInput.Text + "1";
 		}
 		private void cmdTwo_Click(object sender, System.EventArgs e)
 		{
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			((TextBox)txtInput).Text = ((TextBox)txtInput).Text + "2";
+			txtInput.Text = txtInput.Text + "2";
 		}
 		private void cmdThree_Click(object sender, System.EventArgs e)
 		{
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			((TextBox)txtInput).Text = ((TextBox)txtInput).Text + "3";
+			txtInput.Text = txtInput.Text + "3";
 		}
 		private void cmdFour_Click(object sender, System.EventArgs e)
 		{
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			((TextBox)txtInput).Text = ((TextBox)txtInput).Text + "4";
+			txtInput.Text = txtInput.Text + "4";
 		}
 		private void cmdFive_Click(object sender, System.EventArgs e)
 		{
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			((TextBox)txtInput).Text = ((TextBox)txtInput).Text + "5";
+			txtInput.Text = txtInput.Text + "5";
 		}
 		private void cmdSix_Click(object sender, System.EventArgs e)
 		{
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			((TextBox)txtInput).Text = ((TextBox)txtInput).Text + "6";
+			txtInput.Text = txtInput.Text + "6";
 		}
 		private void cmdSeven_Click(object sender, System.EventArgs e)
 		{
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			((TextBox)txtInput).Text = ((TextBox)txtInput).Text + "7";
+			txtInput.Text = txtInput.Text + "7";
 		}
 		private void cmdEight_Click(object sender, System.EventArgs e)
 		{
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			((TextBox)txtInput).Text = ((TextBox)txtInput).Text + "8";
+			txtInput.Text = txtInput.Text + "8";
 		}
 		private void cmdNine_Click(object sender, System.EventArgs e)
 		{
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			((TextBox)txtInput).Text = ((TextBox)txtInput).Text + "9";
+			txtInput.Text = txtInput.Text + "9";
 		}
 		private void cmdZero_Click(object sender, System.EventArgs e)
 		{
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			((TextBox)txtInput).Text = ((TextBox)txtInput).Text + "0";
+			txtInput.Text = txtInput.Text + "0";
 		}
 		private void cmdClear_Click(object sender, System.EventArgs e)
 		{
-			((TextBox)txtInput).Text = "";
+			txtInput.Text = "";
 		}
 		/// <summary>
 		/// Removes the selection, or one trailing character when nothing is selected. Empty input
@@ -2094,14 +2094,14 @@ namespace BrineTo
 		/// </summary>
 		private void cmdDelete_Click(object sender, System.EventArgs e)
 		{
-			if (((TextBox)txtInput).SelectedText.Length > 0)
+			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = ((TextBox)txtInput).SelectedText;
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Replace( strSelectedText, "");
+				string strSelectedText = txtInput.SelectedText;
+				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
 			}
-			else if (((TextBox)txtInput).Text.Length > 0)
+			else if (txtInput.Text.Length > 0)
 			{
-				((TextBox)txtInput).Text = ((TextBox)txtInput).Text.Substring(0, ((TextBox)txtInput).Text.Length-1);
+				txtInput.Text = txtInput.Text.Substring(0, txtInput.Text.Length-1);
 			}		
 		}
 		private void cmdOk_Click(object sender, System.EventArgs e)
