@@ -1998,8 +1998,7 @@ namespace BrineTo
 			// only the selection. The digit is then appended at the end, not at the cursor.
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			txtInput.Text = txtInput.Text + "1";
 		}
@@ -2007,8 +2006,7 @@ namespace BrineTo
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			txtInput.Text = txtInput.Text + "2";
 		}
@@ -2016,8 +2014,7 @@ namespace BrineTo
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			txtInput.Text = txtInput.Text + "3";
 		}
@@ -2025,8 +2022,7 @@ namespace BrineTo
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			txtInput.Text = txtInput.Text + "4";
 		}
@@ -2034,8 +2030,7 @@ namespace BrineTo
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			txtInput.Text = txtInput.Text + "5";
 		}
@@ -2043,8 +2038,7 @@ namespace BrineTo
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			txtInput.Text = txtInput.Text + "6";
 		}
@@ -2052,8 +2046,7 @@ namespace BrineTo
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			txtInput.Text = txtInput.Text + "7";
 		}
@@ -2061,8 +2054,7 @@ namespace BrineTo
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			txtInput.Text = txtInput.Text + "8";
 		}
@@ -2070,8 +2062,7 @@ namespace BrineTo
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			txtInput.Text = txtInput.Text + "9";
 		}
@@ -2079,8 +2070,7 @@ namespace BrineTo
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			txtInput.Text = txtInput.Text + "0";
 		}
@@ -2096,8 +2086,7 @@ namespace BrineTo
 		{
 			if (txtInput.SelectedText.Length > 0)
 			{
-				string strSelectedText = txtInput.SelectedText;
-				txtInput.Text = txtInput.Text.Replace( strSelectedText, "");
+				txtInput.Text = txtInput.Text.Replace( txtInput.SelectedText, "");
 			}
 			else if (txtInput.Text.Length > 0)
 			{
