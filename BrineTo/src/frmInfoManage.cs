@@ -1735,15 +1735,10 @@ namespace BrineTo
 						string strAcctName = med[3, 1];
 						string strBankName = clsGlobal.getBankName(strBankCode);
 
-						string 입금계좌 = strAccount;
-						string 입금계좌이름 = strAcctName;
-						string 우선순위 = str우선순위;
-						string strBalance = str거래후잔액;
-
 						// Rows whose bank code maps to no name are dropped, so the grid can show
 						// fewer rows than the server sent.
 						if (strBankName.Length > 0)
-							gridInAcctList.AddItem(strBankName + "|" + 입금계좌 + "|" + 입금계좌이름 + "|" + 우선순위 + "|" + strBalance);
+							gridInAcctList.AddItem(strBankName + "|" + strAccount + "|" + strAcctName + "|" + str우선순위 + "|" + str거래후잔액);
 					}
 					gridInAcctList.Redraw = true;
 				}
