@@ -1727,18 +1727,18 @@ namespace BrineTo
 						}
 
 						// The reply rows hold the value in column 1 of each pair. Rows 0–4 here
-						// are balance, bank code, account, name and priority, in that order.
+						// are priority, bank code, account, name and alias, in that order.
 						string strBankCode = med[1, 1];
-						string str우선순위 = med[4, 1];
+						string str입금계좌별명 = med[4, 1];
 						string strAccount = med[2, 1];
-						string str거래후잔액 = med[0, 1];
+						string str우선순위 = med[0, 1];
 						string strAcctName = med[3, 1];
 						string strBankName = clsGlobal.getBankName(strBankCode);
 
 						// Rows whose bank code maps to no name are dropped, so the grid can show
 						// fewer rows than the server sent.
 						if (strBankName.Length > 0)
-							gridInAcctList.AddItem(strBankName + "|" + strAccount + "|" + strAcctName + "|" + str우선순위 + "|" + str거래후잔액);
+							gridInAcctList.AddItem(strBankName + "|" + strAccount + "|" + strAcctName + "|" + str입금계좌별명 + "|" + str우선순위);
 					}
 					gridInAcctList.Redraw = true;
 				}
