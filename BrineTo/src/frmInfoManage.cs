@@ -2518,9 +2518,9 @@ namespace BrineTo
 									MessageBoxButtons.YesNo, MessageBoxIcon.Question, 
 									MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 				{
-					string strGateWayMod = "S_RIBC2237";
+					string strGateWay = "S_RIBC2237";
 					string[,] med2 = XmlFormat.get_C2237(strAccount, stBankCode, strAlias);
-					string strSend2 = XmlGenerator.Generator("자주쓰는입금계좌등록", med2, strGateWayMod, "자주쓰는입금계좌등록");
+					string strSend2 = XmlGenerator.Generator("자주쓰는입금계좌등록", med2, strGateWay, "자주쓰는입금계좌등록");
 					PdaHttp.SendToServer("자주쓰는입금계좌등록", strSend2);
 				}
 			}
