@@ -63,12 +63,10 @@ namespace BrimeVik
                         switch (reader.NodeType)
                         {
                             case XmlNodeType.Element:
-                                string strTempName = reader.Name.ToString();
+                                string strTempName = reader.Name;
                                 if (strTempName.IndexOf(strSvCode) > 0)
                                 {
-                                    string CurrentLoopName = "";
-
-                                    CurrentLoopName = strTempName;
+                                    string CurrentLoopName = strTempName;
 
                                     if (CurrentLoopName.Equals(formname))
                                     {
@@ -95,7 +93,7 @@ namespace BrimeVik
                                             {
                                                 arylstTable.Clear();
 
-                                                XmlNodeList tempNode = root.GetElementsByTagName(((XmlNode)root).LastChild.Name);
+                                                XmlNodeList tempNode = root.GetElementsByTagName(root.LastChild.Name);
 
                                                 for (int i = 0; i < tempNode.Count; ++i)
                                                 {
@@ -109,7 +107,7 @@ namespace BrimeVik
 
                                                         tempNode[i].ChildNodes[j].InnerText = tempNode[i].ChildNodes[j].InnerText.Trim().Replace("　", "");
 
-                                                        table[j, 1] = tempNode[i].ChildNodes[j].InnerText.Trim().ToString();
+                                                        table[j, 1] = tempNode[i].ChildNodes[j].InnerText.Trim();
                                                     }
                                                     arylstTable.Add(table);
                                                 }
@@ -129,7 +127,7 @@ namespace BrimeVik
                                 //공통전문 FORM NAME은 PASS.
                                 else if (!(reader.Name.Equals("CYMEDOR-XML")))
                                 {
-                                    strColumn = reader.Name.ToString().Replace("　", "");
+                                    strColumn = reader.Name.Replace("　", "");
 
                                     if (!(hash.Contains(strColumn)))
                                     {
@@ -191,13 +189,11 @@ namespace BrimeVik
                         switch (reader.NodeType)
                         {
                             case XmlNodeType.Element:
-                                string strTempName = reader.Name.ToString();
+                                string strTempName = reader.Name;
 
                                 if (strTempName.Equals("공지사항"))
                                 {
-                                    string CurrentLoopName = "";
-
-                                    CurrentLoopName = strTempName;
+                                    string CurrentLoopName = strTempName;
 
                                     if (CurrentLoopName.Equals(formname))
                                     {
@@ -224,7 +220,7 @@ namespace BrimeVik
                                             {
                                                 arylstTable.Clear();
 
-                                                XmlNodeList tempNode = root.GetElementsByTagName(((XmlNode)root).LastChild.Name);
+                                                XmlNodeList tempNode = root.GetElementsByTagName(root.LastChild.Name);
 
                                                 for (int i = 0; i < tempNode.Count; ++i)
                                                 {
@@ -259,7 +255,7 @@ namespace BrimeVik
                                 }
                                 else if (!(reader.Name.Equals("CYMEDOR-XML")))
                                 {
-                                    strColumn = reader.Name.ToString().Replace("　", "");
+                                    strColumn = reader.Name.Replace("　", "");
 
                                     if (!(hash.Contains(strColumn)))
                                     {
@@ -387,8 +383,6 @@ namespace BrimeVik
                         clsGlobal.bIsErrorCode = false;
 
                         object obj = clsGlobal.htDisplay[clsGlobal.gatename];
-
-                        object strDisplayclassName = clsGlobal.htClassName[obj.ToString()];
 
                         IfrmMain from = (IfrmMain)obj;
                         from.Display(clsGlobal.gatename);
