@@ -17,18 +17,15 @@ namespace BrimeVik
                 clsGlobal.gatename = gatename;
 
                 XmlDocument xmldoc = new XmlDocument();
-                XmlProcessingInstruction xpi;
-                String version;
-                version = "version=\"1.0\" encoding=\"ISO-8859-1\"";
-                xpi = xmldoc.CreateProcessingInstruction("xml", version);
+                String version = "version=\"1.0\" encoding=\"ISO-8859-1\"";
+                XmlProcessingInstruction xpi = xmldoc.CreateProcessingInstruction("xml", version);
                 xmldoc.AppendChild(xpi);
 
                 XmlElement root = xmldoc.CreateElement("CYMEDOR-XML");
 
                 if (format.Length > 0)
                 {
-                    string tempstr = getBody(gatename, format);
-                    root.AppendChild(xmldoc.CreateTextNode(tempstr));
+                    root.AppendChild(xmldoc.CreateTextNode(getBody(gatename, format)));
                 }
 
                 xmldoc.AppendChild(root);
@@ -62,10 +59,8 @@ namespace BrimeVik
                 clsGlobal.gatename = gatename;
 
                 XmlDocument xmldoc = new XmlDocument();
-                XmlProcessingInstruction xpi;
-                String version;
-                version = "version=\"1.0\" encoding=\"euc-kr\"";
-                xpi = xmldoc.CreateProcessingInstruction("xml", version);
+                String version = "version=\"1.0\" encoding=\"euc-kr\"";
+                XmlProcessingInstruction xpi = xmldoc.CreateProcessingInstruction("xml", version);
                 xmldoc.AppendChild(xpi);
                 XmlElement root = xmldoc.CreateElement("REQUEST");
 
@@ -74,8 +69,7 @@ namespace BrimeVik
 
                 if (format.Length > 1)
                 {
-                    string tempstr = getBody("INDIVIDUAL", format);
-                    root.AppendChild(xmldoc.CreateTextNode(tempstr));
+                    root.AppendChild(xmldoc.CreateTextNode(getBody("INDIVIDUAL", format)));
                 }
 
                 #region Common Data 완성
@@ -131,8 +125,7 @@ namespace BrimeVik
             {
                 MessageBox.Show(except.ToString());
             }
-            string tempstr = xmldoc.OuterXml;
-            return tempstr;
+            return xmldoc.OuterXml;
         }
 
         #endregion XML 생성 - 다중 레코드.
@@ -141,23 +134,14 @@ namespace BrimeVik
 
         private static string MakeCommonXML(string strTrxID, string strTrxName)
         {
-            string strCOMMONXML = "";
+            string TrxNameTrxID = "<TRXNM>" + strTrxName + "</TRXNM><TRXID>" + strTrxID + "</TRXID>";
 
-            string CIF_JUMIN = "";
-            string CIF_USERID = "";
+            string CIF_USERID = "<COM_CIF_NO>" + clsGlobal.userno + "</COM_CIF_NO>"; //사용자 CIF(로그온)
+            string CIF_JUMIN = "<COM_JUMIN_NO>" + clsGlobal.strJuminNo + "</COM_JUMIN_NO>";
+            string chal1 = "<COM_SEC_CHAL1>" + clsGlobal.strSecChal1 + "</COM_SEC_CHAL1>";
+            string chal2 = "<COM_SEC_CHAL2>" + clsGlobal.strSecChal2 + "</COM_SEC_CHAL2>";
 
-            string chal1 = "";
-            string chal2 = "";
-            string TrxNameTrxID = "";
-
-            TrxNameTrxID = "<TRXNM>" + strTrxName + "</TRXNM><TRXID>" + strTrxID + "</TRXID>";
-
-            CIF_USERID = "<COM_CIF_NO>" + clsGlobal.userno + "</COM_CIF_NO>"; //사용자 CIF(로그온)
-            CIF_JUMIN = "<COM_JUMIN_NO>" + clsGlobal.strJuminNo + "</COM_JUMIN_NO>";
-            chal1 = "<COM_SEC_CHAL1>" + clsGlobal.strSecChal1 + "</COM_SEC_CHAL1>";
-            chal2 = "<COM_SEC_CHAL2>" + clsGlobal.strSecChal2 + "</COM_SEC_CHAL2>";
-
-            strCOMMONXML = "<COM_CHANNEL_KBN>D3</COM_CHANNEL_KBN>" + CIF_USERID + CIF_JUMIN + chal1 + chal2 + TrxNameTrxID;
+            string strCOMMONXML = "<COM_CHANNEL_KBN>D3</COM_CHANNEL_KBN>" + CIF_USERID + CIF_JUMIN + chal1 + chal2 + TrxNameTrxID;
             strCOMMONXML = "<COMMON>" + strCOMMONXML + "</COMMON>";
             return strCOMMONXML;
         }
@@ -226,10 +210,8 @@ namespace BrimeVik
 
                 XmlDocument xmldoc = new XmlDocument();
 
-                XmlProcessingInstruction xpi;
-                String version;
-                version = "version=\"1.0\" encoding=\"euc-kr\"";
-                xpi = xmldoc.CreateProcessingInstruction("xml", version);
+                String version = "version=\"1.0\" encoding=\"euc-kr\"";
+                XmlProcessingInstruction xpi = xmldoc.CreateProcessingInstruction("xml", version);
                 xmldoc.AppendChild(xpi);
 
                 XmlElement root = xmldoc.CreateElement("REQUEST");
@@ -239,8 +221,7 @@ namespace BrimeVik
 
                 if (format.Length > 1)
                 {
-                    string tempstr = getBody("INDIVIDUAL", format, strLoopName, LoopFormat);
-                    root.AppendChild(xmldoc.CreateTextNode(tempstr));
+                    root.AppendChild(xmldoc.CreateTextNode(getBody("INDIVIDUAL", format, strLoopName, LoopFormat)));
                 }
 
                 #region Common Data 완성
@@ -299,8 +280,7 @@ namespace BrimeVik
             {
                 MessageBox.Show(except.ToString());
             }
-            string tempstr = xmldoc.OuterXml;
-            return tempstr;
+            return xmldoc.OuterXml;
         }
 
         #endregion XML 생성 - 다중 레코드.
