@@ -152,8 +152,7 @@ namespace BrimeVik
                 {
                     clsGlobal.COOKIE = CookTempStr;
 
-                    int idx2 = 0;
-                    idx2 = clsGlobal.COOKIE.IndexOf(";");
+                    int idx2 = clsGlobal.COOKIE.IndexOf(";");
                     if (idx2 > 0)
                     {
                         startCook = clsGlobal.COOKIE.Substring(0, idx2);
@@ -192,8 +191,7 @@ namespace BrimeVik
                         {
                             rtnStr = rtnStr.Replace("\n\t", "").Replace("\n", "");
                             XmlParser.Parser(rtnStr);
-                            string E2Eserve = XmlParser.hash["SERVERSIGNEDDATA"].ToString();
-                            clsGlobal.strE2EServersingData = E2Eserve;
+                            clsGlobal.strE2EServersingData = XmlParser.hash["SERVERSIGNEDDATA"].ToString();
                             return rtnStr;
                         }
                     }
@@ -206,8 +204,7 @@ namespace BrimeVik
                     {
                         rtnStr = rtnStr.Replace("\n\t", "").Replace("\n", "");
                         XmlParser.Parser(rtnStr);
-                        string serve = XmlParser.hash["SERVERSIGNEDDATA"].ToString();
-                        clsGlobal.SERVERSIGNEDDATA = serve;
+                        clsGlobal.SERVERSIGNEDDATA = XmlParser.hash["SERVERSIGNEDDATA"].ToString();
                         return rtnStr;
                     }
                     else if (rtnStr.IndexOf("<ERROR_CODE>") > 0)
@@ -227,8 +224,7 @@ namespace BrimeVik
                         end -= begin;
                         rtnStr = rtnStr.Substring(begin, end).Replace("\\n", "\n").Replace("\n", "");
                         rtnStr = rtnStr.Replace(" ", "");
-                        string rtnString = new string(XmlCert2.Decrypt("seed-cbc", rtnStr));
-                        XmlParser.Parser(rtnString);
+                        XmlParser.Parser(new string(XmlCert2.Decrypt("seed-cbc", rtnStr)));
                     }
                 }
             }
@@ -337,8 +333,7 @@ namespace BrimeVik
             {
                 return true;
             }
-            char c = ch;
-            switch (c)
+            switch (ch)
             {
                 case '\'':
                 case '(':
@@ -349,7 +344,7 @@ namespace BrimeVik
                 case '!':
                     return true;
                 default:
-                    if (c != '_')
+                    if (ch != '_')
                     {
                         return false;
                     }
