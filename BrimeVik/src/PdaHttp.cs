@@ -285,43 +285,43 @@ namespace BrimeVik
 
         private static byte[] UrlEncodeBytesToBytesInternal(byte[] bytes, int offset, int count, bool alwaysCreateReturnValue)
         {
-            int num = 0;
-            int num2 = 0;
+            int nSpaces = 0;
+            int nUnsafe = 0;
             for (int i = 0; i < count; i++)
             {
                 char ch = (char)bytes[offset + i];
                 if (ch == ' ')
                 {
-                    num++;
+                    nSpaces++;
                 }
                 else if (!PdaHttp.IsSafe(ch))
                 {
-                    num2++;
+                    nUnsafe++;
                 }
             }
-            if (!alwaysCreateReturnValue && num == 0 && num2 == 0)
+            if (!alwaysCreateReturnValue && nSpaces == 0 && nUnsafe == 0)
             {
                 return bytes;
             }
-            byte[] array = new byte[count + num2 * 2];
-            int num3 = 0;
+            byte[] array = new byte[count + nUnsafe * 2];
+            int nPos = 0;
             for (int j = 0; j < count; j++)
             {
                 byte b = bytes[offset + j];
                 char ch2 = (char)b;
                 if (PdaHttp.IsSafe(ch2))
                 {
-                    array[num3++] = b;
+                    array[nPos++] = b;
                 }
                 else if (ch2 == ' ')
                 {
-                    array[num3++] = 43;
+                    array[nPos++] = 43;
                 }
                 else
                 {
-                    array[num3++] = 37;
-                    array[num3++] = (byte)PdaHttp.IntToHex((int)(b >> 4 & 15));
-                    array[num3++] = (byte)PdaHttp.IntToHex((int)(b & 15));
+                    array[nPos++] = 37;
+                    array[nPos++] = (byte)PdaHttp.IntToHex(b >> 4 & 15);
+                    array[nPos++] = (byte)PdaHttp.IntToHex(b & 15);
                 }
             }
             return array;
