@@ -225,9 +225,9 @@ namespace BrimeVik
             }
 
             // Wraps the stored certificate body in PEM header and footer lines.
-            string fileName = "-----BEGIN CERTIFICATE-----\n" + clsGlobal.strE2EServersingData + "\n-----END CERTIFICATE-----\n";
+            string strServerCert = "-----BEGIN CERTIFICATE-----\n" + clsGlobal.strE2EServersingData + "\n-----END CERTIFICATE-----\n";
 
-            ENVELOP_DATA = new string(XmlCert2.MakePKCS7EnvelopedData(GSID, fileName, "SEED-CBC", plainText));
+            ENVELOP_DATA = new string(XmlCert2.MakePKCS7EnvelopedData(GSID, strServerCert, "SEED-CBC", plainText));
 
             if (ENVELOP_DATA.Length == 0)
             {
