@@ -271,8 +271,7 @@ namespace BrimeVik
                     // FIELD_SIZE is worked out from the header length without the FIELD_SIZE text
                     // itself; getFieldSize adds an allowance for that.
                     String strCryptHeader = strHeaderPreFix + "FIELD_SIZE=" + getFieldSize(strHeaderPreFix.Length + strCryptPostFix.Length) + strCryptPostFix;
-                    String result = strCryptHeader;
-                    return result;
+                    return strCryptHeader;
                 }
                 else
                     return plainText;
