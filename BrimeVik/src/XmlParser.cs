@@ -78,9 +78,7 @@ namespace BrimeVik
 
                                         try
                                         {
-                                            string strLoopForm = strTempName;
-
-                                            string XmlFragment = getXmlFragment(strRecvMsg, strLoopForm);
+                                            string XmlFragment = getXmlFragment(strRecvMsg, strTempName);
                                             StringReader sr2 = new StringReader(XmlFragment);
 
                                             XmlDocument doc2 = new XmlDocument();
@@ -205,9 +203,7 @@ namespace BrimeVik
 
                                         try
                                         {
-                                            string strLoopForm = strTempName;
-
-                                            string XmlFragment = getXmlFragment(strRecvMsg, strLoopForm);
+                                            string XmlFragment = getXmlFragment(strRecvMsg, strTempName);
                                             StringReader sr2 = new StringReader(XmlFragment);
 
                                             XmlDocument doc2 = new XmlDocument();
