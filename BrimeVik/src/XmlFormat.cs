@@ -20,7 +20,7 @@ namespace BrimeVik
         {
             // The declared size 15 must equal the number of initializer rows, or the compiler
             // rejects the array. Keep it in step when adding or removing a field.
-            String[,] retValue = new String[15, 2] { 
+            return new String[15, 2] { 
                     {"업무구분","" + pt_gubun +""} ,
                     {"고객번호","" + pt_cifid +""} ,
                     {"거래점용은행구분","" + pt_BankGubun +""} ,
@@ -37,8 +37,6 @@ namespace BrimeVik
                     {"연속거래번호",""} ,
                     {"연속SUB거래번호",""} 
                   };
-
-            return retValue;
         }
 
         /// <summary>
@@ -48,7 +46,7 @@ namespace BrimeVik
         public static String[,] get_D1120(String pt_gubun, String pt_cifid, String pt_BankGubun, String pt_AccountNo,
                String pt_Empolyee, String pt_SearchStart, String pt_SearchEnd, String pt_Sort)
         {
-            String[,] retValue = new String[10, 2] { 
+            return new String[10, 2] { 
                     {"거래점용계좌번호",Util.getEncryptE2E(pt_AccountNo, 12, ' ')} ,
                     {"고객번호",""+pt_cifid+""} ,
                     {"거래점용은행구분",""+pt_BankGubun+""} ,
@@ -60,8 +58,6 @@ namespace BrimeVik
                     {"조회종료일",""+pt_SearchEnd+""} ,
                     {"정렬구분",""+pt_Sort+""} 
                   };
-
-            return retValue;
         }
 
         /// <summary>
@@ -71,7 +67,7 @@ namespace BrimeVik
         public static String[,] get_D1140(String pt_gubun, String pt_cifid, String pt_BankGubun, String pt_AccountNo,
                 String pt_Empolyee, String pt_SearchStart, String pt_SearchEnd, String pt_Sort, String pt_strSearchCount)
         {
-            String[,] retValue = new String[11, 2] { 
+            return new String[11, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"거래구분",""+pt_gubun+""} ,
                     {"거래점용은행구분",""+pt_BankGubun+""} ,
@@ -84,14 +80,12 @@ namespace BrimeVik
                     {"정렬구분",""+pt_Sort+""} ,
                     {"조회건수",""+pt_strSearchCount+""} 
                   };
-
-            return retValue;
         }
 
         public static String[,] get_D1143(String pt_gubun, String pt_cifid, String pt_BankGubun, String pt_AccountNo,
               String pt_Employee, String pt_SearchStart, String pt_SearchEnd, String pt_Sort, String pt_strSearchCount)
         {
-            String[,] retValue = new String[11, 2] { 
+            return new String[11, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"거래구분",""+pt_gubun+""} ,
                     {"거래점용은행구분",""+pt_BankGubun+""} ,
@@ -104,8 +98,6 @@ namespace BrimeVik
                     {"정렬구분",""+pt_Sort+""} ,
                     {"조회건수",""+pt_strSearchCount+""} 
                   };
-
-            return retValue;
         }
 
         /* 공인인증 의뢰코드 */
@@ -114,24 +106,20 @@ namespace BrimeVik
         {
             // Each security-card answer and the transfer password is encrypted with width 24 and
             // space padding. This is the same width every password field in this class uses.
-            String[,] retValue = new String[3, 2] { 
+            return new String[3, 2] { 
                     {"보안카드암호1",Util.getEncryptE2E(pt_SecChal1 , 24, ' ')} ,
                     {"보안카드암호2",Util.getEncryptE2E(pt_SecChal2 , 24, ' ')} ,
                     {"이체비밀번호",Util.getEncryptE2E(pt_TransPW , 24, ' ')} 
                   };
-
-            return retValue;
         }
 
         //OTP 전자서명입력화면 
         public static String[,] get_C2099(String pt_OTPCardPW, String pt_TransPW)
         {
-            String[,] retValue = new String[2, 2] { 
+            return new String[2, 2] { 
                     {"OTP카드암호",Util.getEncryptE2E(pt_OTPCardPW , 24, ' ')} ,
                     {"이체비밀번호",Util.getEncryptE2E(pt_TransPW , 24, ' ')} 
                   };
-
-            return retValue;
         }
 
         //STM 이체
@@ -141,7 +129,7 @@ namespace BrimeVik
         {
             // Transfer to the bank's own account code. The receiving bank is fixed to "88" here
             // and not taken from a parameter.
-            String[,] retValue = new String[15, 2] { 
+            return new String[15, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"주민번호",""+pt_JuminNo+""} ,
                     {"출금계좌번호",Util.getEncryptE2E(pt_OutAcct, 12, ' ')} ,
@@ -158,8 +146,6 @@ namespace BrimeVik
                     {"거래구분",""} ,
                     {"출금은행구분",""+pt_OutBankGubun+""} 
                   };
-
-            return retValue;
         }
 
         //자행 계좌이체 
@@ -171,7 +157,7 @@ namespace BrimeVik
         {
             // Own-bank transfer with fee fields. 적요코드 is the fixed literal "0182", which is shared
             // with get_D2013, get_D2023, get_D2043 and get_L1211.
-            String[,] retValue = new String[30, 2] { 
+            return new String[30, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"주민번호",""+pt_JuminNo+""} ,
                     {"전문구분",""+pt_Gubun+""} ,
@@ -203,8 +189,6 @@ namespace BrimeVik
                     {"출금은행구분",""+pt_OutBankGubun+""} ,
                     {"중복여부",""+pt_duplicated+""} 
                   };
-
-            return retValue;
         }
 
         //공동망 이체 
@@ -214,7 +198,7 @@ namespace BrimeVik
                 String pt_OutBankGubun, String pt_CMSCode)
         {
             // Shared-network transfer. 수수료코드 is the fixed "10502200" and 공동망구분 is always empty.
-            String[,] retValue = new String[16, 2] { 
+            return new String[16, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"주민번호",""+pt_JuminNo+""} ,
                     {"출금계좌번호",Util.getEncryptE2E(pt_OutAcct, 12, ' ')} ,
@@ -232,7 +216,6 @@ namespace BrimeVik
                     {"출금은행구분",""+pt_OutBankGubun+""} ,
                     {"CMS코드",""+pt_CMSCode+""} 
                   };
-            return retValue;
         }
 
         //타행 계좌이체 
@@ -245,7 +228,7 @@ namespace BrimeVik
         {
             // Interbank transfer. Unlike every other cell in this class, 전화번호 is assigned pt_TelNo
             // without the "" + prefix, so a null argument stays null in the table.
-            String[,] retValue = new String[28, 2] { 
+            return new String[28, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"주민번호",""+pt_JuminNo+""} ,
                     {"출금계좌번호",Util.getEncryptE2E(pt_OutAcct, 12, ' ')} ,
@@ -275,7 +258,6 @@ namespace BrimeVik
                     {"CMS코드",""+pt_CMSCode+""} ,
                     {"중복여부",""+pt_Duplicated+""} 
                   };
-            return retValue;
         }
 
         /// <summary>
@@ -286,7 +268,7 @@ namespace BrimeVik
                 String pt_InputBankCode, String pt_InAcct, String pt_Money, String pt_OutAcctNote,
                 String pt_InAcctNote, String pt_EventCode, String pt_OutBankGubun)
         {
-            String[,] retValue = new String[13, 2] { 
+            return new String[13, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"주민번호",""+pt_JuminNo+""} ,
                     {"출금계좌번호",Util.getEncryptE2E(pt_OutAcct, 12, ' ')} ,
@@ -301,8 +283,6 @@ namespace BrimeVik
                     {"모바일IC코드",""} ,
                     {"출금은행구분",""+pt_OutBankGubun+""}
                   };
-
-            return retValue;
         }
 
         public static String[,] get_D2023(String pt_cifid, String pt_JuminNo, String pt_Gubun, String pt_OutAcct, String pt_OutAcctPW, String pt_OutAcctName,
@@ -311,7 +291,7 @@ namespace BrimeVik
         {
             // The event-transfer variant that carries account names, a phone number and a
             // duplicate flag. 전문구분 comes from pt_Gubun.
-            String[,] retValue = new String[20, 2] { 
+            return new String[20, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"주민번호",""+pt_JuminNo+""} ,
                     {"전문구분",""+pt_Gubun+""} ,
@@ -333,8 +313,6 @@ namespace BrimeVik
                     {"출금은행구분",""+pt_OutBankGubun+""} ,
                     {"중복여부",""+pt_Duplicated+""} 
                   };
-
-            return retValue;
         }
 
         public static String[,] get_D2041(String pt_cifid, String pt_JuminNo, String pt_InAcct, String pt_OutAcct, String pt_Money,
@@ -342,7 +320,7 @@ namespace BrimeVik
         {
             // Virtual-account transfer. Here both accounts are encrypted at width 16. The amount
             // is encrypted twice from one value: width 13 for 이체금액 and width 16 for 목록합계금액.
-            String[,] retValue = new String[13, 2] { 
+            return new String[13, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"주민번호",""+pt_JuminNo+""} ,
                     {"가상계좌입금기관번호",""} ,
@@ -357,7 +335,6 @@ namespace BrimeVik
                     {"목록합계금액",Util.getEncryptE2E(pt_Money, 16, '0')} , 
                     {"출금은행구분",""+pt_OutBankGubun+""} 
                   };
-            return retValue;
         }
 
         public static String[,] get_D2043(String pt_cifid, String pt_JuminNo, String pt_InAcct, String pt_VirtualAcctOrgNo, String pt_OutAcct,
@@ -366,7 +343,7 @@ namespace BrimeVik
         {
             // Virtual-account transfer with fee. pt_Money fills both 이체금액 (width 13) and 대체금액
             // (width 18), so both always carry the same amount. 수수료면제코드 is fixed to "1".
-            String[,] retValue = new String[23, 2] { 
+            return new String[23, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"주민번호",""+pt_JuminNo+""} ,
                     {"전문구분",""} ,
@@ -391,8 +368,6 @@ namespace BrimeVik
                     {"입금은행코드",""} ,
                     {"중복여부",""+pt_Duplicated+""} 
                   };
-
-            return retValue;
         }
 
         /* 경영정보 */
@@ -401,7 +376,7 @@ namespace BrimeVik
         {
             // 조회결과순서 is always "1". The date, serial number and next-flag arguments carry the
             // paging position between successive calls.
-            String[,] retValue = new String[6, 2] { 
+            return new String[6, 2] { 
                     {"조회시작일",""+pt_StartDate+""} ,
                     {"조회종료일",""+pt_EndDate+""} ,
                     {"조회결과순서","1"} ,
@@ -409,8 +384,6 @@ namespace BrimeVik
                     {"조회일련번호",""+pt_SearchNo+""} ,
                     {"조회다음구분",""+pt_SearchNext+""} 
                   };
-
-            return retValue;
         }
 
         /* 금융정보 */
@@ -419,20 +392,18 @@ namespace BrimeVik
         {
             // Only 고객번호 and 주민등록번호 vary. The three remaining flags are constants, and 거래구분 is "4"
             // here against "1" in get_D0010.
-            String[,] retValue = new String[5, 2] { 
+            return new String[5, 2] { 
                     {"고객번호",""+pt_CifNo+""} ,
                     {"주민등록번호",""+pt_JuminNo+""} ,
                     {"거래구분","4"} ,
                     {"보안계좌조회구분","2"} ,
                     {"인터넷조회제한여부","1"}
                   };
-
-            return retValue;
         }
 
         public static String[,] get_L1110(String pt_Userno, String pt_AcctNo, String pt_Gubun, String pt_StartDate, String pt_EndDate)
         {
-            String[,] retValue = new String[6, 2] { 
+            return new String[6, 2] { 
                     {"고객번호",""+pt_Userno+""} ,
                     {"계좌번호",Util.getEncryptE2E(pt_AcctNo,12,' ')} ,
                     {"실행번호","0"} ,
@@ -440,8 +411,6 @@ namespace BrimeVik
                     {"조회시작일자",""+pt_StartDate+""} ,
                     {"조회종료일자",""+pt_EndDate+""} 
                   };
-
-            return retValue;
         }
 
         public static String[,] get_L1120(String pt_gubun, String pt_cifid, String pt_BankGubun, String pt_AccountNo,
@@ -450,7 +419,7 @@ namespace BrimeVik
         {
             // This is get_D1110's field set under different labels (은행구분2, 계좌번호2), plus two
             // always-empty fields. The account is again encrypted twice.
-            String[,] retValue = new String[17, 2] { 
+            return new String[17, 2] { 
                     {"업무구분",""+pt_gubun+""} ,
                     {"고객번호",""+pt_cifid+""} ,
                     {"은행구분",""+pt_BankGubun+""} ,
@@ -469,23 +438,19 @@ namespace BrimeVik
                     {"직원여부",""} ,
                     {"계좌비밀번호",""} 
                   };
-
-            return retValue;
         }
 
         public static String[,] get_L1210(String pt_AcctNo, String pt_Date)
         {
             // Interest inquiry. 거래구분 "51", 실행번호 "0" and 원리금납입회차 "1" are constants, so only the
             // account and end date vary.
-            String[,] retValue = new String[5, 2] { 
+            return new String[5, 2] { 
                     {"거래구분","51"} ,
                     {"계좌번호",Util.getEncryptE2E(pt_AcctNo,12,' ')} ,
                     {"실행번호","0"} ,
                     {"이자수입종료일자",""+pt_Date+""} ,
                     {"원리금납입회차","1"}
                   };
-
-            return retValue;
         }
 
         /* 예금이자납입 */
@@ -494,7 +459,7 @@ namespace BrimeVik
         {
             // Interest payment. The total interest passes as plain text and only accounts and the
             // password are encrypted. 거래구분 "1" distinguishes this from the inquiry in get_L1210.
-            String[,] retValue = new String[13, 2] { 
+            return new String[13, 2] { 
                     {"거래구분","1"} ,
                     {"계좌번호",Util.getEncryptE2E(pt_AcctNo,12,' ')} ,
                     {"실행번호","0"} ,
@@ -509,29 +474,26 @@ namespace BrimeVik
                     {"적요코드","0182"} ,
                     {"이자수납단위","1"} 
                   };
-            return retValue;
         }
 
         public static String[,] get_L1230(String pt_AcctNo)
         {
             // The limit-loan account fills both the loan field and the branch-side account. 조회여부
             // "2" here contrasts with "1" in get_L1231.
-            String[,] retValue = new String[5, 2] { 
+            return new String[5, 2] { 
                     {"한도대출계좌번호",Util.getEncryptE2E(pt_AcctNo, 12,' ')} ,
                     {"은행구분","1"} ,
                     {"거래점용은행구분","1"} ,
                     {"거래점용계좌번호",Util.getEncryptE2E(pt_AcctNo, 12,' ')} ,
                     {"조회여부","2"} 
                   };
-
-            return retValue;
         }
 
 
         public static String[,] get_L1231(String pt_AcctNo, String pt_Date, String pt_OutAcct, String pt_OutAcctPw, String pt_TotalInterest)
         {
             // pt_TotalInterest is written to both 이자금액 and 이자금액2, so the two are always equal.
-            String[,] retValue = new String[11, 2] { 
+            return new String[11, 2] { 
                     {"한도대출계좌번호",Util.getEncryptE2E(pt_AcctNo, 12,' ')} , 
                     {"은행구분","1"} ,
                     {"거래점용은행구분","1"} ,
@@ -544,23 +506,19 @@ namespace BrimeVik
                     {"조회여부","1"} ,
                     {"출금계좌비밀번호",Util.getEncryptE2E(pt_OutAcctPw, 24,' ')} 
                   };
-
-            return retValue;
         }
 
         /* 금융인증비밀번호 확인 */
 
         public static String[,] get_D0010(String pt_cifNo, String pt_JuminNo)
         {
-            String[,] retValue = new String[5, 2] { 
+            return new String[5, 2] { 
                     {"고객번호",""+pt_cifNo+""} ,
                     {"주민등록번호",""+pt_JuminNo+""} ,
                     {"거래구분","1"} ,
                     {"보안계좌조회구분","2"} ,
                     {"인터넷제한여부","1"} 
                   };
-
-            return retValue;
         }
 
         /* 1회/1일 이체한도 변경 */
@@ -568,14 +526,12 @@ namespace BrimeVik
         {
             // The rows are ordered day-old, day-new, time-old, time-new, which is not the
             // parameter order (old day, old time, new day, new time). Match labels, not positions.
-            String[,] retValue = new String[4, 2] { 
+            return new String[4, 2] { 
                     {"변경전1일이체한도",""+pt_OldOneDay+""} ,
                     {"변경후1일이체한도",""+pt_NewOneDay+""} ,
                     {"변경전1회이체한도",""+pt_OldOneTime+""} ,
                     {"변경후1회이체한도",""+pt_NewOneTime+""} 
                   };
-
-            return retValue;
         }
 
         /* 1회/1일 이체한도 입력 */
@@ -584,11 +540,9 @@ namespace BrimeVik
         {
             // This is the only builder with a single column: a 1-by-1 array holding one empty
             // string. Reading [0,1] on it throws IndexOutOfRangeException.
-            String[,] retValue = new String[1, 1] { 
+            return new String[1, 1] { 
                     {""} 
                   };
-
-            return retValue;
         }
 
         /* 타행 계좌등록 */
@@ -597,24 +551,20 @@ namespace BrimeVik
         {
             // An empty row template for one registered account, where every value is blank.
             // get_C2210 carries the row count that goes with such rows.
-            String[,] retValue = new String[5, 2] { 
+            return new String[5, 2] { 
                     {"우선순위",""} ,
                     {"입금은행코드",""} ,
                     {"입금계좌번호",""} ,
                     {"입금계좌성명",""} ,
                     {"nick_name",""} 
                   };
-
-            return retValue;
         }
 
         public static String[,] get_C2210(String pt_Count)
         {
-            String[,] retValue = new String[1, 2] { 
+            return new String[1, 2] { 
                     {"데이타건수",""+pt_Count+""} 
                   };
-
-            return retValue;
         }
 
         /* 타행 자주이체계좌 별명변경 */
@@ -623,13 +573,11 @@ namespace BrimeVik
         {
             // Nickname change. The account is encrypted at width 16 and the memo is sent as plain
             // text.
-            String[,] retValue = new String[3, 2] { 
+            return new String[3, 2] { 
                     {"입금계좌번호",Util.getEncryptE2E(pt_Accnt, 16, ' ')} ,
                     {"입금은행코드",""+pt_BankCode+""} ,
                     {"입금계좌메모",""+pt_AcctMemo+""} 
                   };
-
-            return retValue;
         }
 
         /* 타행 간편조회계좌 별명변경 */
@@ -638,7 +586,7 @@ namespace BrimeVik
         {
             // 거래구분 "99" and 이체금액 "10" are fixed. No amount comes from the caller, and this amount
             // is not encrypted.
-            String[,] retValue = new String[9, 2] { 
+            return new String[9, 2] { 
                     {"고객번호",""+pt_Userno+""} ,
                     {"주민번호",""+pt_JuminNo+""} ,
                     {"거래구분","99"} ,
@@ -649,8 +597,6 @@ namespace BrimeVik
                     {"이체금액","10"} , 
                     {"공동망구분",""}         
                   };
-
-            return retValue;
         }
 
         /* 자행 간편조회계좌 별명변경 */
@@ -659,7 +605,7 @@ namespace BrimeVik
         {
             // Own-bank nickname change. The receiving bank is fixed to "88", the receiving account
             // uses width 16 and the withdrawal account uses width 12.
-            String[,] retValue = new String[10, 2] { 
+            return new String[10, 2] { 
                     {"고객번호",""+pt_Userno+""} ,
                     {"주민번호",""+pt_JuminNo+""} ,
                     {"가상계좌입금기관번호",""} ,
@@ -671,8 +617,6 @@ namespace BrimeVik
                     {"입금은행코드","88"} , 
                     {"계좌비밀번호검증생략",""}         
                   };
-
-            return retValue;
         }
 
         /* 타행 삭제 */
@@ -680,13 +624,11 @@ namespace BrimeVik
         public static String[,] get_C2237(String pt_Accnt, String pt_BankCode, String pt_AcctMemo)
         {
             // Same fields as get_C2231 in a different row order.
-            String[,] retValue = new String[3, 2] { 
+            return new String[3, 2] { 
                     {"입금은행코드",""+pt_BankCode+""} ,
                     {"입금계좌번호",Util.getEncryptE2E(pt_Accnt, 16, ' ')} ,
                     {"입금계좌메모",""+pt_AcctMemo+""} 
                   };
-
-            return retValue;
         }
 
         /* 타행 자주이체 해지 */
@@ -695,12 +637,10 @@ namespace BrimeVik
         {
             // The receiving account is encrypted at width 14 here, not the 16 used by the other
             // nickname and delete builders.
-            String[,] retValue = new String[2, 2] { 
+            return new String[2, 2] { 
                     {"입금은행코드",""+pt_BankCode+""} ,
                     {"입금계좌번호",Util.getEncryptE2E(pt_Accnt, 14, ' ')}
                   };
-
-            return retValue;
         }
 
         /* 등록전 이체비번확인 */
@@ -709,7 +649,7 @@ namespace BrimeVik
         {
             // pt_Userno fills both 조회고객번호 and 검색번호. Every other field is empty, including both
             // password fields.
-            String[,] retValue = new String[9, 2] { 
+            return new String[9, 2] { 
                     {"업무구분",""} ,
                     {"거래구분",""} ,
                     {"조회고객번호",""+pt_Userno+""} ,
@@ -720,8 +660,6 @@ namespace BrimeVik
                     {"등록전이체비번",""} , 
                     {"등록후이체비번",""}         
                   };
-
-            return retValue;
         }
 
         /* 등록후 이체비번 입력 */
@@ -733,7 +671,7 @@ namespace BrimeVik
         {
             // The new password and its confirmation are encrypted separately. Nothing here checks
             // that they match. 보관이체비번 always encrypts an empty string.
-            String[,] retValue = new String[16, 2] { 
+            return new String[16, 2] { 
                     {"실명번호",""+pt_JuminNo+""} ,
                     {"등록후이체비번",Util.getEncryptE2E(pt_NewPw, 24, ' ')} ,
                     {"등록후이체비번확인",Util.getEncryptE2E(pt_NewPwCommit, 24, ' ')} ,
@@ -751,15 +689,13 @@ namespace BrimeVik
                     {"업무구분",""} , 
                     {"보관이체비번",Util.getEncryptE2E("" , 24, ' ')}
                   };
-
-            return retValue;
         }
 
         /* 등록된 이체비번 확인 */
 
         public static String[,] get_C2131(String pt_Userno)
         {
-            String[,] retValue = new String[7, 2] { 
+            return new String[7, 2] { 
                     {"업무구분",""} ,
                     {"거래구분",""} ,
                     {"조회고객번호",""+pt_Userno+""} ,
@@ -768,8 +704,6 @@ namespace BrimeVik
                     {"은행구분",""} , 
                     {"은행거래신청서",""}
                   };
-
-            return retValue;
         }
 
         public static String[,] get_C2132(String pt_Userno, String pt_JuminNo, String pt_OldPw, String pt_NewPw, String pt_HomeAreaCode,
@@ -778,7 +712,7 @@ namespace BrimeVik
         {
             // The phone fields mirror get_C2122 but without the confirmation and 가입번호 rows. The
             // old and new passwords are each encrypted at width 24.
-            String[,] retValue = new String[14, 2] { 
+            return new String[14, 2] { 
                     {"실명번호",""+pt_JuminNo+""} ,
                     {"변경전이체비번",Util.getEncryptE2E(pt_OldPw, 24, ' ')} ,
                     {"변경후이체비번",Util.getEncryptE2E(pt_NewPw, 24, ' ')} ,
@@ -794,8 +728,6 @@ namespace BrimeVik
                     {"고객번호",""+pt_Userno+""} , 
                     {"업무구분",""}
                   };
-
-            return retValue;
         }
 
         /* 공캐밀번호 오류 */
@@ -804,7 +736,7 @@ namespace BrimeVik
         {
             // 납부금액 goes as plain text while the account and password are encrypted. 출금은행구분 is
             // always empty here.
-            String[,] retValue = new String[9, 2] { 
+            return new String[9, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"실명번호",""+pt_JuminNo+""} ,
                     {"출금은행구분",""} ,
@@ -815,8 +747,6 @@ namespace BrimeVik
                     {"수수료코드",""} ,         
                     {"수수료면제",""}
                   };
-
-            return retValue;
         }
 
         /* 접근매체(OTP 발급요청) */
@@ -825,38 +755,32 @@ namespace BrimeVik
         {
             // get_C2510 and get_C9010 produce identical tables. The signature data passes through
             // as given.
-            String[,] retValue = new String[4, 2] { 
+            return new String[4, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"실명번호",""+pt_JuminNo+""} ,
                     {"서비스코드",""+pt_SvcCode+""} ,
                     {"서명데이타",""+pt_SignData+""} 
                   };
-
-            return retValue;
         }
 
         public static String[,] get_C9010(String pt_cifid, String pt_JuminNo, String pt_SvcCode, String pt_SignData)
         {
-            String[,] retValue = new String[4, 2] { 
+            return new String[4, 2] { 
                     {"고객번호",""+pt_cifid+""} ,
                     {"실명번호",""+pt_JuminNo+""} ,
                     {"서비스코드",""+pt_SvcCode+""} ,
                     {"서명데이타",""+pt_SignData+""}
                   };
-
-            return retValue;
         }
 
         public static String[,] get_D4200(String pt_ErrorCode, String pt_ChannelCode, String pt_Lang)
         {
             // All three values pass through unencrypted. A null argument becomes an empty string.
-            String[,] retValue = new String[3, 2] { 
+            return new String[3, 2] { 
                     {"에러코드",""+pt_ErrorCode+""} ,
                     {"채널코드",""+pt_ChannelCode+""} ,
                     {"언어구분",""+pt_Lang+""}
                   };
-
-            return retValue;
         }
     }
 }
