@@ -17,7 +17,7 @@ namespace BrimeVik
         public static string strE2EServersingData = "";
         public static string strObjName = "";
 
-        public static int iCertCount = 0;
+        public static int iCertIndex = 0;
         public static string certpass = "";
         public static string certtype = "";
         public static string elecid = "";

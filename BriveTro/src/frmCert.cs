@@ -155,7 +155,7 @@ namespace BriveTro
 			BrimeVik.clsGlobal.COOKIE = "";
 			BrimeVik.clsGlobal.strObjName = string.Empty;
 			BrimeVik.clsGlobal.gatename = string.Empty;
-			BrimeVik.clsGlobal.iCertCount = 0;
+			BrimeVik.clsGlobal.iCertIndex = 0;
 			BrimeVik.clsGlobal.certpass = "";
 			BrimeVik.clsGlobal.elecid = "";
 			BrimeVik.clsGlobal.userno = string.Empty;
@@ -294,17 +294,15 @@ namespace BriveTro
 					return ;
 				}
 
-				// Despite its name, iCertCount holds the selected certificate's index here, not a
-				// count.
-				BrimeVik.clsGlobal.iCertCount = this.lstCert.SelectedIndex;
+				BrimeVik.clsGlobal.iCertIndex = this.lstCert.SelectedIndex;
 				if(this.lstCert.Items.Count == 1)
 				{
-					BrimeVik.clsGlobal.iCertCount = 0;
+					BrimeVik.clsGlobal.iCertIndex = 0;
 				}
 				BrimeVik.clsGlobal.certpass  = this.txtCertPwd.Text;
 			
 				//인증서 암호 검사 ( PIN_COMPARISON )
-                int ret = BrimeVik.XmlCert2.LogIn(BrimeVik.clsGlobal.iCertCount, BrimeVik.clsGlobal.certpass);
+                int ret = BrimeVik.XmlCert2.LogIn(BrimeVik.clsGlobal.iCertIndex, BrimeVik.clsGlobal.certpass);
 				string strRet = ret.ToString();
 				// LogIn returning 0 is treated as a wrong password; the box is cleared so the user
 				// types it again.
