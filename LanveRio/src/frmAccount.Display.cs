@@ -21,9 +21,9 @@ namespace LanveRio
 		/// </summary>
 		public void Display(string gatename)
 		{
-			string strAccname = "";
+			string strAcntNo = "";
 			string strMoney = "";
-			string strAAA="";
+			string strDupl="";
 
 			gatename.Replace(" ", "");
 			// Logon and account-list refresh share this branch. Only the refresh reloads the
@@ -102,20 +102,19 @@ namespace LanveRio
 							grdAccount.AddItem("예금명|계좌번호|잔액(원)|신규일|만기일");
 							grdAccount.Rows.Fixed = 1;
 						}
-						strAccname = "";
 
 						// When field 4 is 신계좌변환여부 with value "1", the number from field 3 is
 						// shown. Otherwise the number from field 5 is shown.
 						if (tempArr[4, 0].Equals("신계좌변환여부") && tempArr[4, 1].Equals("1"))
 						{
-							strAccname = tempArr[3, 1];
+							strAcntNo = tempArr[3, 1];
 						}
 						else
 						{
-							strAccname = tempArr[5, 1];
+							strAcntNo = tempArr[5, 1];
 						}
 
-						strAccname = clsGlobal.getAcntNo(strAccname);
+						strAcntNo = clsGlobal.getAcntNo(strAcntNo);
 						string strNewDate = clsGlobal.getDate(tempArr[8, 1]);
 						string strEndDate = clsGlobal.getDate(tempArr[9, 1]);
 						strMoney = clsGlobal.getMoney(tempArr[10, 1]);
@@ -128,7 +127,7 @@ namespace LanveRio
 							strAccName = strProName;
 						}
 
-						grdAccount.AddItem(strAccName + "|" + strAccname + "|" + strMoney + "|" + strNewDate + "|" + strEndDate);
+						grdAccount.AddItem(strAccName + "|" + strAcntNo + "|" + strMoney + "|" + strNewDate + "|" + strEndDate);
 						string[] arrAccount;
 
 						// The first three characters of field 3 must be digits. A shorter value or
@@ -140,7 +139,7 @@ namespace LanveRio
 						// order.
 						if (tempArr[28, 0].Equals("인터넷뱅킹출금계좌여부") && tempArr[28, 1].Equals("1") && intAccType < 160)
 						{
-							clsGlobal.aryOutAccnt.Add(strAccname);
+							clsGlobal.aryOutAccnt.Add(strAcntNo);
 							arrAccount = new string[]{tempArr[3, 1], tempArr[5, 1], tempArr[4, 1], tempArr[6, 1]};
                             clsGlobal.aryOutAcctgubun.Add(arrAccount);
                         }
@@ -779,8 +778,8 @@ namespace LanveRio
 				// stripped from the flag. When proceedDuplatedRemit returns false, the screen and
 				// htRemtInfo are left untouched. The flag is stored again at the end of this
 				// branch for the next step.
-				strAAA = XmlParser.hash["중복여부"].ToString().Replace("　", "");
-				if (!proceedDuplatedRemit(strAAA))
+				strDupl = XmlParser.hash["중복여부"].ToString().Replace("　", "");
+				if (!proceedDuplatedRemit(strDupl))
 				{
 					return;
 				}
@@ -813,15 +812,15 @@ namespace LanveRio
 				clsGlobal.htRemtInfo.Add("전화번호", XmlParser.hash["전화번호"].ToString());
 				clsGlobal.htRemtInfo.Add("입금계좌번호", XmlParser.hash["입금계좌번호"].ToString());
 				#region 공제이체중복여부
-				clsGlobal.htRemtInfo.Add("중복여부", strAAA);
+				clsGlobal.htRemtInfo.Add("중복여부", strDupl);
 				#endregion
 
 			}
 			else if (gatename.Equals("타행이체1단계"))
 			{
 				#region 공제이체중복여부
-				strAAA = XmlParser.hash["중복여부"].ToString().Replace("　", "");
-				if (!proceedDuplatedRemit(strAAA))
+				strDupl = XmlParser.hash["중복여부"].ToString().Replace("　", "");
+				if (!proceedDuplatedRemit(strDupl))
 				{
 					return;
 				}
@@ -859,7 +858,7 @@ namespace LanveRio
 				clsGlobal.htRemtInfo.Add("부세목코드", XmlParser.hash["부세목코드"].ToString());
 
 				#region 공제이체중복여부
-				clsGlobal.htRemtInfo.Add("중복여부", strAAA);
+				clsGlobal.htRemtInfo.Add("중복여부", strDupl);
 				#endregion
 			}
 			else if (gatename.Equals("당행이체2단계"))
@@ -903,8 +902,8 @@ namespace LanveRio
 			{
 				#region  경조금이체1단계
 				#region 공제이체중복여부
-				strAAA = XmlParser.hash["중복여부"].ToString().Replace("　", "");
-				if (!proceedDuplatedRemit(strAAA))
+				strDupl = XmlParser.hash["중복여부"].ToString().Replace("　", "");
+				if (!proceedDuplatedRemit(strDupl))
 				{
 					return;
 				}
@@ -977,7 +976,7 @@ namespace LanveRio
 					clsGlobal.htRemtInfo.Add("전화번호", "");
 				}
 				#region 공제이체중복여부
-				clsGlobal.htRemtInfo.Add("중복여부", strAAA);
+				clsGlobal.htRemtInfo.Add("중복여부", strDupl);
 				#endregion
 				#endregion
 			}
@@ -1014,8 +1013,8 @@ namespace LanveRio
 			else if (gatename == "가상계좌이체1단계")
 			{
 				#region 공제이체중복여부
-				strAAA = XmlParser.hash["중복여부"].ToString().Replace("　", "");
-				if (!proceedDuplatedRemit(strAAA))
+				strDupl = XmlParser.hash["중복여부"].ToString().Replace("　", "");
+				if (!proceedDuplatedRemit(strDupl))
 				{
 					return;
 				}
@@ -1047,7 +1046,7 @@ namespace LanveRio
 				clsGlobal.htRemtInfo.Add("입금계좌번호", XmlParser.hash["입금계좌번호"].ToString());
 
 				#region 공제이체중복여부
-				clsGlobal.htRemtInfo.Add("중복여부", strAAA);
+				clsGlobal.htRemtInfo.Add("중복여부", strDupl);
 				#endregion
 			}
 			else if (gatename == "가상계좌이체2단계")
@@ -1068,16 +1067,16 @@ namespace LanveRio
 			else if (gatename.Equals("에러코드조회"))
 			{
 				#region 에러코드조회
-				strMoney = "";
+				string strTitle = "";
 				// The dialog title is the stored remit error code when there is one, otherwise a
 				// generic heading.
 				if (strRemitErrorCode.Length > 0)
 				{
-					strMoney = strRemitErrorCode;
+					strTitle = strRemitErrorCode;
 				}
 				else
 				{
-					strMoney = "오류코드 안내";
+					strTitle = "오류코드 안내";
 				}
 				string strRemk = "";
 				string strMsg1 = XmlParser.hash["에러메세지1"].ToString();
@@ -1092,7 +1091,7 @@ namespace LanveRio
 				{
 					strRemk = strMsg2;
 				}
-				MessageBox.Show(strRemk, strMoney);
+				MessageBox.Show(strRemk, strTitle);
 				#endregion
 			}
 			else if (gatename.Equals("계좌이체처리결과조회"))
