@@ -25,74 +25,74 @@ namespace LanveRio
 				// Dashes are removed before conversion. An empty converted number returns
 				// silently, with no message.
 				String sAcct = cboAccount_00.Text.Replace("-", "");
-				String sOld = clsGlobal.GetNewAccountFromOldAccount(sAcct).ToString();
-				if( !(sOld.Length>0) )
+				String sNewAcct = clsGlobal.GetNewAccountFromOldAccount(sAcct).ToString();
+				if( !(sNewAcct.Length>0) )
 					return;
 
 				// The type number picks the request ID and the XML builder. Unknown types fall to
 				// default and nothing is sent.
-				int iAcctType = SearchAccountFindClass(sOld);
+				int iAcctType = SearchAccountFindClass(sNewAcct);
 				String sID = "";
-				String DLL_STR = "";				
+				String strSendData = "";				
 				switch (iAcctType)
 				{
 					case 1 :	//	입출식예금
                         sID = "S_RIBD1110";
                         // This quick lookup sends "1" with empty dates and "10" as the last field.
                         // cmdDealSearch sends "0" with the chosen period instead.
-                        String [,] sD1110 = XmlFormat.get_D1110("", clsGlobal.userno, "", sOld, "1", "", "", "1", "10");
-                        DLL_STR = XmlGenerator.Generator("거래명세조회", sD1110, sID, "거래내역조회");
+                        String [,] sD1110 = XmlFormat.get_D1110("", clsGlobal.userno, "", sNewAcct, "1", "", "", "1", "10");
+                        strSendData = XmlGenerator.Generator("거래명세조회", sD1110, sID, "거래내역조회");
 						break;
 					case 2 :	//	당좌예금
                         sID = "S_RIBD1170";
-                        String [,] sD1170 = XmlFormat.get_D1110("", clsGlobal.userno, "", sOld, "1", "", "", "1", "10");
-                        DLL_STR = XmlGenerator.Generator("거래명세조회", sD1170, sID, "거내명세조회_당좌");
+                        String [,] sD1170 = XmlFormat.get_D1110("", clsGlobal.userno, "", sNewAcct, "1", "", "", "1", "10");
+                        strSendData = XmlGenerator.Generator("거래명세조회", sD1170, sID, "거내명세조회_당좌");
 						break;
 					case 3 :	//	신탁예금
 						sID="S_RIBD1140";
-						String [,] sD1140 = XmlFormat.get_D1140("", clsGlobal.userno, "1", sOld, "1", "", "", "1", "10");
-						DLL_STR = XmlGenerator.Generator("거래명세조회", sD1140, sID, "거내명세조회_신탁");
+						String [,] sD1140 = XmlFormat.get_D1140("", clsGlobal.userno, "1", sNewAcct, "1", "", "", "1", "10");
+						strSendData = XmlGenerator.Generator("거래명세조회", sD1140, sID, "거내명세조회_신탁");
 						break;
 					case 4:		//	거치식예금
 						sID="S_RIBD1120";
-						String [,] sD1120 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "1", "", "", "1");
-						DLL_STR = XmlGenerator.Generator("거래명세조회", sD1120, sID, "거내명세조회_거치식");
+						String [,] sD1120 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "1", "", "", "1");
+						strSendData = XmlGenerator.Generator("거래명세조회", sD1120, sID, "거내명세조회_거치식");
 						break;
 					case 5:		//	CD양도성예금
 						sID="S_RIBD1150";
-						String [,] sD1150 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "0", "", "", "1");
-						DLL_STR = XmlGenerator.Generator("거래명세조회", sD1150, sID, "거내명세조회_CD양도성");
+						String [,] sD1150 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "0", "", "", "1");
+						strSendData = XmlGenerator.Generator("거래명세조회", sD1150, sID, "거내명세조회_CD양도성");
 						break;
 					case 6:		//	후순위채권
 						sID="S_RIBD1160";
-						String [,] sD1160 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "0", "", "", "1");
-						DLL_STR = XmlGenerator.Generator("거래명세조회", sD1160, sID, "거내명세조회_후순위");
+						String [,] sD1160 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "0", "", "", "1");
+						strSendData = XmlGenerator.Generator("거래명세조회", sD1160, sID, "거내명세조회_후순위");
 						break;
 					case 7:		//	주택청약예금
 						sID="S_RIBD1180";
-						String [,] sD1180 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "0", "", "", "1");
-						DLL_STR = XmlGenerator.Generator("거래명세조회", sD1180, sID, "거내명세조회_주택청약예금");
+						String [,] sD1180 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "0", "", "", "1");
+						strSendData = XmlGenerator.Generator("거래명세조회", sD1180, sID, "거내명세조회_주택청약예금");
 						break;
 					case 8:		//	주택청약부금
 						sID="S_RIBD1185";
-						String [,] sD1185 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "0", "", "", "1");
-						DLL_STR = XmlGenerator.Generator("거래명세조회", sD1185, sID, "거내명세조회_주택청약부금");
+						String [,] sD1185 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "0", "", "", "1");
+						strSendData = XmlGenerator.Generator("거래명세조회", sD1185, sID, "거내명세조회_주택청약부금");
 						break;
 					case 9:		//	적립식예금
 						sID="S_RIBD1130";
-						String [,] sD1130 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "01", "", "", "1");
-						DLL_STR = XmlGenerator.Generator("거래명세조회", sD1130, sID, "거내명세조회_적립식");
+						String [,] sD1130 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "01", "", "", "1");
+						strSendData = XmlGenerator.Generator("거래명세조회", sD1130, sID, "거내명세조회_적립식");
 						break;
 					case 10:	//	재정신탁
 						sID="S_RIBD1143";
-						String [,] sD1143 = XmlFormat.get_D1143("", clsGlobal.userno, "1", sOld, "1", "", "", "1", "10");
-						DLL_STR = XmlGenerator.Generator("거래명세조회", sD1143, sID, "거래명세조회_재정신탁");						
+						String [,] sD1143 = XmlFormat.get_D1143("", clsGlobal.userno, "1", sNewAcct, "1", "", "", "1", "10");
+						strSendData = XmlGenerator.Generator("거래명세조회", sD1143, sID, "거래명세조회_재정신탁");						
 						break;
 					default:
 						MessageBox.Show("조회가능계좌가 아닙니다.");
 						return ;
 				}
-				PdaHttp.SendToServer("계좌상세조회", DLL_STR);
+				PdaHttp.SendToServer("계좌상세조회", strSendData);
 			}
 			else if( cmdAcntSearch.Text.Equals("확인"))
 			{
@@ -160,13 +160,13 @@ namespace LanveRio
 		private void cmdDealSearch_Click(object sender, System.EventArgs e)
 		{
 			String sAcct = cboAccount_01.Text.Replace("-", "");
-			String sOld = clsGlobal.GetNewAccountFromOldAccount(sAcct).ToString();
-			if( !(sOld.Length>0) )
+			String sNewAcct = clsGlobal.GetNewAccountFromOldAccount(sAcct).ToString();
+			if( !(sNewAcct.Length>0) )
 				return;
 
-			int iAcctType = SearchAccountFindClass(sOld);
+			int iAcctType = SearchAccountFindClass(sNewAcct);
 			String sID = "";
-			String DLL_STR = "";
+			String strSendData = "";
 
 			// Both dates are split the same way as in cboTerm_SelectedIndexChanged. They rely on
 			// month and day being two digits so the result is yyyyMMdd, for example
@@ -203,8 +203,8 @@ namespace LanveRio
 					}
 
 					sID = "S_RIBD1110";
-                    String[,] sD1110 = XmlFormat.get_D1110("", clsGlobal.userno, "", sOld, "0", sStartDate, sEndDate, "1", "");
-                    DLL_STR = XmlGenerator.Generator("거래명세조회", sD1110, sID, "거래내역조회");
+                    String[,] sD1110 = XmlFormat.get_D1110("", clsGlobal.userno, "", sNewAcct, "0", sStartDate, sEndDate, "1", "");
+                    strSendData = XmlGenerator.Generator("거래명세조회", sD1110, sID, "거래내역조회");
 					break;
 				case 2 :	//	당좌예금
 					int iYear1;
@@ -219,54 +219,54 @@ namespace LanveRio
 						}
 					}
 					sID = "S_RIBD1170";
-                    String[,] sD1170 = XmlFormat.get_D1110("", clsGlobal.userno, "1", sOld, "0", sStartDate, sEndDate, "1", "");
-                    DLL_STR = XmlGenerator.Generator("거래명세조회", sD1170, sID, "거내명세조회_당좌");
+                    String[,] sD1170 = XmlFormat.get_D1110("", clsGlobal.userno, "1", sNewAcct, "0", sStartDate, sEndDate, "1", "");
+                    strSendData = XmlGenerator.Generator("거래명세조회", sD1170, sID, "거내명세조회_당좌");
 					break;
 				case 3 :	//	신탁예금
 					sID="S_RIBD1140";
-					String[,] sD1140 = XmlFormat.get_D1140("", clsGlobal.userno, "1", sOld, "0", sStartDate, sEndDate, "1", "");
-					DLL_STR = XmlGenerator.Generator("거래명세조회", sD1140, sID, "거내명세조회_신탁");
+					String[,] sD1140 = XmlFormat.get_D1140("", clsGlobal.userno, "1", sNewAcct, "0", sStartDate, sEndDate, "1", "");
+					strSendData = XmlGenerator.Generator("거래명세조회", sD1140, sID, "거내명세조회_신탁");
 					break;
 				case 4:		//	거치식예금
 					sID="S_RIBD1120";
-					String [,] sD1120 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "0", sStartDate, sEndDate, "1");
-					DLL_STR = XmlGenerator.Generator("거래명세조회", sD1120, sID, "거내명세조회_거치식");
+					String [,] sD1120 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "0", sStartDate, sEndDate, "1");
+					strSendData = XmlGenerator.Generator("거래명세조회", sD1120, sID, "거내명세조회_거치식");
 					break;
 				case 5:		//	CD양도성예금
 					sID="S_RIBD1150";
-					String [,] sD1150 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "0", sStartDate, sEndDate, "1");
-					DLL_STR = XmlGenerator.Generator("거래명세조회", sD1150, sID, "거내명세조회_CD양도성");
+					String [,] sD1150 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "0", sStartDate, sEndDate, "1");
+					strSendData = XmlGenerator.Generator("거래명세조회", sD1150, sID, "거내명세조회_CD양도성");
 					break;
 				case 6:		//	후순위채권
 					sID="S_RIBD1160";
-					String [,] sD1160 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "0", sStartDate, sEndDate, "1");
-					DLL_STR = XmlGenerator.Generator("거래명세조회", sD1160, sID, "거내명세조회_후순위");
+					String [,] sD1160 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "0", sStartDate, sEndDate, "1");
+					strSendData = XmlGenerator.Generator("거래명세조회", sD1160, sID, "거내명세조회_후순위");
 					break;
 				case 7:		//	주택청약예금
 					sID="S_RIBD1180";
-					String [,] sD1180 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "0", sStartDate, sEndDate, "1");
-					DLL_STR = XmlGenerator.Generator("거래명세조회", sD1180, sID, "거내명세조회_주택청약예금");
+					String [,] sD1180 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "0", sStartDate, sEndDate, "1");
+					strSendData = XmlGenerator.Generator("거래명세조회", sD1180, sID, "거내명세조회_주택청약예금");
 					break;
 				case 8:		//	주택청약부금
 					sID="S_RIBD1185";
-					String [,] sD1185 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "01", sStartDate, sEndDate, "1");
-					DLL_STR = XmlGenerator.Generator("거래명세조회", sD1185, sID, "거내명세조회_주택청약부금");
+					String [,] sD1185 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "01", sStartDate, sEndDate, "1");
+					strSendData = XmlGenerator.Generator("거래명세조회", sD1185, sID, "거내명세조회_주택청약부금");
 					break;
 				case 9:		//	적립식예금
 					sID="S_RIBD1130";
-					String [,] sD1130 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sOld, "01", sStartDate, sEndDate, "1");
-					DLL_STR = XmlGenerator.Generator("거래명세조회", sD1130, sID, "거내명세조회_적립식");
+					String [,] sD1130 = XmlFormat.get_D1120("", clsGlobal.userno, "1", sNewAcct, "01", sStartDate, sEndDate, "1");
+					strSendData = XmlGenerator.Generator("거래명세조회", sD1130, sID, "거내명세조회_적립식");
 					break;
 				case 10:	//	재정신탁
 					sID="S_RIBD1143";
-					String [,] sD1143 = XmlFormat.get_D1143("", clsGlobal.userno, "1", sOld, "0", sStartDate, sEndDate, "1", "");
-					DLL_STR = XmlGenerator.Generator("거래명세조회", sD1143, sID, "거래명세조회_재정신탁");						
+					String [,] sD1143 = XmlFormat.get_D1143("", clsGlobal.userno, "1", sNewAcct, "0", sStartDate, sEndDate, "1", "");
+					strSendData = XmlGenerator.Generator("거래명세조회", sD1143, sID, "거래명세조회_재정신탁");						
 					break;
 				default:
 					MessageBox.Show("조회가능계좌가 아닙니다.");
 					return ;
 			}
-			PdaHttp.SendToServer("거래명세조회",DLL_STR);
+			PdaHttp.SendToServer("거래명세조회",strSendData);
 		}
 		#endregion
 
@@ -284,7 +284,7 @@ namespace LanveRio
 			String sSendMsg = "";
 			// This default is always replaced by the lookup at the next bank-code assignment,
 			// before it is used.
-			String sOutBankCode = "88";
+			String sInBankCode = "88";
 
 			// Only the empty-password case calls init_PicButton before returning.
 			if(this.txtAcntPwd_02.Text == "")
@@ -325,7 +325,7 @@ namespace LanveRio
 			
 			// This code sets both the branch below and the bank code sent in the other-bank
 			// request.
-			sOutBankCode = clsGlobal.getBankCode(sBankName);
+			sInBankCode = clsGlobal.getBankCode(sBankName);
 
 			SendC2090(clsGlobal.userno, clsGlobal.strJuminNo, sOutAcct, sAcntPwd, sMoney);
 
@@ -335,7 +335,7 @@ namespace LanveRio
 
 			// Codes 88, 26 and 21 take the same-bank path, and every other code takes the
 			// other-bank path.
-			if(sOutBankCode.Equals("88") || sOutBankCode.Equals("26") || sOutBankCode.Equals("21") )
+			if(sInBankCode.Equals("88") || sInBankCode.Equals("26") || sInBankCode.Equals("21") )
 			{
 				String sAcctType = clsGlobal.CheckAcctType("88",sAcnt);		//	SHB계좌번호 체크
 				// Account type "3" routes to the virtual-account first stage. Any other type uses
@@ -357,7 +357,7 @@ namespace LanveRio
 			else
 			{
 				string sCMSCode = this.txtRemitCMSCode.Text;
-                string[,] sD2011 = XmlFormat.get_D2011(clsGlobal.userno, clsGlobal.strJuminNo, sOutAcct, sAcntPwd, sOutBankCode, sAcnt, sMoney, sMyMemo, sYouMemo, sSendMsg, Util.GetOutBankType(sOutAcct), sCMSCode);
+                string[,] sD2011 = XmlFormat.get_D2011(clsGlobal.userno, clsGlobal.strJuminNo, sOutAcct, sAcntPwd, sInBankCode, sAcnt, sMoney, sMyMemo, sYouMemo, sSendMsg, Util.GetOutBankType(sOutAcct), sCMSCode);
 				String strD2011 = XmlGenerator.Generator("타행이체1단계", sD2011, "S_RIBD2011", "타행이체1단계");
 				PdaHttp.SendToServer("타행이체1단계", strD2011);
 			}
@@ -446,7 +446,7 @@ namespace LanveRio
 			String sInBankCode = clsGlobal.getBankCode(this.cboInBank_00.Text);
 			if( sInBankCode.Equals("88") || sInBankCode.Equals("26") || sInBankCode.Equals("21") )
 			{				
-				String sOutAcct = this.txtAcntPwd_02.Text;
+				String sAcntPwd = this.txtAcntPwd_02.Text;
 				String sAcnt = this.txtAcctno.Text.Replace("-", "");
 				String sOutAcctName = this.txtAcctName.Text;
 				String sAcnt2 = this.txtInAcnt_00.Text.Replace("-", "");
@@ -520,7 +520,7 @@ namespace LanveRio
 						return;
 					}
 
-					string [,] sD2043 = XmlFormat.get_D2043(clsGlobal.userno, clsGlobal.strJuminNo, sAcnt2, sBankCode, sAcnt, sOutAcctName, sMoney1, sInAcctName, sOutAcct, sOutMemo, sInMemo, this.txtRemitUserTelNo.Text, sPayFee, Util.GetOutBankType(sAcnt), strDupl);
+					string [,] sD2043 = XmlFormat.get_D2043(clsGlobal.userno, clsGlobal.strJuminNo, sAcnt2, sBankCode, sAcnt, sOutAcctName, sMoney1, sInAcctName, sAcntPwd, sOutMemo, sInMemo, this.txtRemitUserTelNo.Text, sPayFee, Util.GetOutBankType(sAcnt), strDupl);
 					String strD2043 = XmlGenerator.Generator("가상계좌이체2단계", sD2043, "S_RIBD2043", "가상계좌이체2단계");
 					PdaHttp.SendToServer("가상계좌이체2단계", strD2043);
 				}
@@ -577,7 +577,7 @@ namespace LanveRio
 						return;
 					}
 
-					string [,] sD2003 = XmlFormat.get_D2003(clsGlobal.userno, clsGlobal.strJuminNo, "01", sAcnt, sOutAcct, sOutAcctName, "88", sAcnt2, sInAcctName,
+					string [,] sD2003 = XmlFormat.get_D2003(clsGlobal.userno, clsGlobal.strJuminNo, "01", sAcnt, sAcntPwd, sOutAcctName, "88", sAcnt2, sInAcctName,
 						sMoney1, sOutMemo, sInMemo, sCMSCode, sTelNo, sFeeCode, sAmtCode, sMoney1, Util.GetOutBankType(sAcnt), strDupl);
 					String strD2003 = XmlGenerator.Generator("당행이체2단계", sD2003, "S_RIBD2003", "당행이체2단계");
 					PdaHttp.SendToServer("당행이체2단계", strD2003);
@@ -585,7 +585,7 @@ namespace LanveRio
 			}
 			else
 			{
-				String sOutAcct = this.txtAcntPwd_02.Text;
+				String sAcntPwd = this.txtAcntPwd_02.Text;
 				String sAcnt    = this.txtAcctno.Text.Replace("-", "");
 				String sOutAcctName = this.txtAcctName.Text.Trim();
 
@@ -716,7 +716,7 @@ namespace LanveRio
 					return;
 				}
 
-                string[,] sD2013 = XmlFormat.get_D2013(clsGlobal.userno, clsGlobal.strJuminNo, sAcnt, sOutAcct, sOutAcctName, sBankCode, sYouAcnt, sInAcctName,
+                string[,] sD2013 = XmlFormat.get_D2013(clsGlobal.userno, clsGlobal.strJuminNo, sAcnt, sAcntPwd, sOutAcctName, sBankCode, sYouAcnt, sInAcctName,
                     sMoney1, sOutMemo, sInMemo, sFeeCode, sAmtCode, sUseCode, sWayCode, sAccountCode, sDetailCode, sUnDetailCode, sTelNo, Util.GetOutBankType(sAcnt), sCMSCode, strDupl);
 				String strD2013 = XmlGenerator.Generator("타행이체2단계", sD2013, "S_RIBD2013", "타행이체2단계");
 				PdaHttp.SendToServer("타행이체2단계", strD2013);
