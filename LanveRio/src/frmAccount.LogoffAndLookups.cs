@@ -33,7 +33,7 @@ namespace LanveRio
                 {
                     syyyy = "20" + syyyy;
                 }
-                DateTime dtmStart = new DateTime(Convert.ToInt32(syyyy), Convert.ToInt32(smm), Convert.ToInt32(sdd));
+                DateTime dtmEnd = new DateTime(Convert.ToInt32(syyyy), Convert.ToInt32(smm), Convert.ToInt32(sdd));
             	
                 // Index 0 is today only; 1 is seven days back; 2 and 3 are one and three months
                 // back. AddMonths clamps to the shorter month, so the 31st minus one month lands
@@ -44,15 +44,15 @@ namespace LanveRio
                 }
                 else if (cbRemitResultTerm.SelectedIndex == 1)
                 {
-                    sResultDate.Value = dtmStart.AddDays(-Convert.ToDouble(7));
+                    sResultDate.Value = dtmEnd.AddDays(-Convert.ToDouble(7));
                 }
                 else if (cbRemitResultTerm.SelectedIndex == 2)
                 {
-                    sResultDate.Value = dtmStart.AddMonths(-1);
+                    sResultDate.Value = dtmEnd.AddMonths(-1);
                 }
                 else if (cbRemitResultTerm.SelectedIndex == 3)
                 {
-                    sResultDate.Value = dtmStart.AddMonths(-3);
+                    sResultDate.Value = dtmEnd.AddMonths(-3);
                 }
             }
             catch (Exception ex)
@@ -158,18 +158,18 @@ namespace LanveRio
             if (gridRemitResult[iRow, 0].Equals("오류") && iCol == 0)
             {
                 // Column 10 of the result row holds the error code to look up.
-                string session_value = this.gridRemitResult[iRow, 10].ToString();
+                string strErrCode = this.gridRemitResult[iRow, 10].ToString();
 
                 string strTitle = "";
                 string strContents = "";
                 // The code is stored even when empty, replacing any earlier value.
-                this.strRemitErrorCode = session_value;
+                this.strRemitErrorCode = strErrCode;
 
                 // An empty code sends no request.
-                if (session_value.Length > 0)
+                if (strErrCode.Length > 0)
                 {
                     // Title and contents go out empty; they are filled from the reply.
-                    string[,] OutRec_01 = XmlFormat.get_D4200(session_value, strTitle, strContents);
+                    string[,] OutRec_01 = XmlFormat.get_D4200(strErrCode, strTitle, strContents);
                     string strXml = XmlGenerator.Generator("에러코드조회", OutRec_01, "S_RIBD4200", "에러코드조회");
 
                     PdaHttp.SendToServer("에러코드조회", strXml);
