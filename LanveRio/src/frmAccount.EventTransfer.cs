@@ -35,7 +35,7 @@ namespace LanveRio
 			// Both dates are compared as integers after removing the dashes (yyyy-MM-dd becomes
 			// yyyyMMdd), so numeric order follows calendar order. A start date after the end date
 			// is pulled back to the end date.
-			if( int.Parse( eDate.Text.ToString().Replace("-", "") ) - int.Parse( sDate.Text.ToString().Replace("-", "") ) < 0 )
+			if( int.Parse( eDate.Text.Replace("-", "") ) - int.Parse( sDate.Text.Replace("-", "") ) < 0 )
 			{
 				MessageBox.Show("조회시작일이 조회 종료일보다 미래 날짜입니다.");
 				sDate.Text = eDate.Text;
@@ -44,7 +44,7 @@ namespace LanveRio
 			{
 				// The first 10 characters of serverTime are the server's date. An end date later
 				// than that is reset to it, so the range never reaches past the server's today.
-				if( int.Parse(BrimeVik.clsGlobal.serverTime.Substring(0,10).Replace("/", "")) - int.Parse( eDate.Text.ToString().Replace("-", "") ) < 0 )
+				if( int.Parse(BrimeVik.clsGlobal.serverTime.Substring(0,10).Replace("/", "")) - int.Parse( eDate.Text.Replace("-", "") ) < 0 )
 				{
 					MessageBox.Show("조회종료일이 현재일보다 미래 날짜입니다.");
 					eDate.Text = BrimeVik.clsGlobal.serverTime.Substring(0,10).Replace("-", "/");
@@ -56,14 +56,14 @@ namespace LanveRio
 		{
 			// This is the same range rule as OnValueChanged, applied to the transfer-result
 			// inquiry dates.
-			if( int.Parse( eResultDate.Text.ToString().Replace("-", "") ) - int.Parse( sResultDate.Text.ToString().Replace("-", "") ) < 0 )
+			if( int.Parse( eResultDate.Text.Replace("-", "") ) - int.Parse( sResultDate.Text.Replace("-", "") ) < 0 )
 			{
 				MessageBox.Show("조회시작일이 조회 종료일보다 미래 날짜입니다.");
 				sResultDate.Text = eResultDate.Text;
 			}
 			else
 			{
-				if( int.Parse(BrimeVik.clsGlobal.serverTime.Substring(0,10).Replace("/", "")) - int.Parse( eResultDate.Text.ToString().Replace("-", "") ) < 0 )
+				if( int.Parse(BrimeVik.clsGlobal.serverTime.Substring(0,10).Replace("/", "")) - int.Parse( eResultDate.Text.Replace("-", "") ) < 0 )
 				{
 					MessageBox.Show("조회종료일이 현재일보다 미래 날짜입니다.");
 					eResultDate.Text = BrimeVik.clsGlobal.serverTime.Substring(0,10).Replace("-", "/");

@@ -44,7 +44,7 @@ namespace LanveRio
                 }
                 else if (cbRemitResultTerm.SelectedIndex == 1)
                 {
-                    sResultDate.Value = dtmEnd.AddDays(-Convert.ToDouble(7));
+                    sResultDate.Value = dtmEnd.AddDays(-7);
                 }
                 else if (cbRemitResultTerm.SelectedIndex == 2)
                 {

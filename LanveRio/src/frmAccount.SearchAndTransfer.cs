@@ -25,7 +25,7 @@ namespace LanveRio
 				// Dashes are removed before conversion. An empty converted number returns
 				// silently, with no message.
 				String sAcct = cboAccount_00.Text.Replace("-", "");
-				String sNewAcct = clsGlobal.GetNewAccountFromOldAccount(sAcct).ToString();
+				String sNewAcct = clsGlobal.GetNewAccountFromOldAccount(sAcct);
 				if( !(sNewAcct.Length>0) )
 					return;
 
@@ -160,7 +160,7 @@ namespace LanveRio
 		private void cmdDealSearch_Click(object sender, System.EventArgs e)
 		{
 			String sAcct = cboAccount_01.Text.Replace("-", "");
-			String sNewAcct = clsGlobal.GetNewAccountFromOldAccount(sAcct).ToString();
+			String sNewAcct = clsGlobal.GetNewAccountFromOldAccount(sAcct);
 			if( !(sNewAcct.Length>0) )
 				return;
 
