@@ -132,7 +132,6 @@ namespace LanveRio
 		{
 			string sOutAcct		= cbEventOutAccount.Text.Replace("-", "");
 			string sOutAcctPW	= txtEventOutAcctPW.Text;
-			string sTransferKind = txtEventTransPw.Text;
 
 			string sInAcct		= txtEventInAcct.Text.Replace("-", "");
 
@@ -161,8 +160,7 @@ namespace LanveRio
 		// 경조문구 자세히보기
 		private void btEventDetail_Click(object sender, System.EventArgs e)
 		{
-			string congraText = cbEventCode.Text;
-			MessageBox.Show(congraText, "경조문구 자세히보기");
+			MessageBox.Show(cbEventCode.Text, "경조문구 자세히보기");
 		}
 
 		// 경조금이체 입력값 검사

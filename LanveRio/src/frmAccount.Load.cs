@@ -124,7 +124,6 @@ namespace LanveRio
                         // than 29 entries throws here.
                         if (ss[28, 0].Equals("인터넷뱅킹출금계좌여부") && ss[28, 1].Equals("1"))
                         {
-                            strAcnt = "";
                             // If the converted-account flag is "1", the number at index 3 is used;
                             // otherwise the one at index 5 is used.
                             if (ss[4, 0].Equals("신계좌변환여부") && ss[4, 1].Equals("1"))//신계좌변환여부 >> 계좌번호가 변경되여 부여 된 계좌.

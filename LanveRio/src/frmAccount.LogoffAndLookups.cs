@@ -290,8 +290,7 @@ namespace LanveRio
             int iFindClass = 0;
             // The number needs at least three characters, and they must parse as an integer.
             // Otherwise Substring or Convert throws.
-            string s = strAccountNO.Substring(0, 3);
-            int i = Convert.ToInt32(s);
+            int i = Convert.ToInt32(strAccountNO.Substring(0, 3));
                     //////////////////////////////////////////////////////////////////////////
                     // 고정금리예금																
                     //////////////////////////////////////////////////////////////////////////

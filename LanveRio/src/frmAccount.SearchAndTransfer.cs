@@ -188,16 +188,14 @@ namespace LanveRio
 			switch (iAcctType)
 			{
 				case 1 :	//	입출식예금
-					int iYear;
-					iYear = Int32.Parse(year1);
+					int iYear = Int32.Parse(year1);
 					// For a start year before 2006, start and end must fall in the same year. Only
 					// types 1 and 2 check this.
 					if(iYear < 2006)
 					{
 						if(year1 != year2)
 						{
-							String message = "조회시작일자와 조회종료일자는 같은 년도이어야 합니다. \n\n년도별로 조회하시기 바랍니다.";
-							MessageBox.Show(message, "알림");
+							MessageBox.Show("조회시작일자와 조회종료일자는 같은 년도이어야 합니다. \n\n년도별로 조회하시기 바랍니다.", "알림");
 							return;
 						}
 					}
@@ -207,14 +205,12 @@ namespace LanveRio
                     strSendData = XmlGenerator.Generator("거래명세조회", sD1110, sID, "거래내역조회");
 					break;
 				case 2 :	//	당좌예금
-					int iYear1;
-					iYear1 = Int32.Parse(year1);
+					int iYear1 = Int32.Parse(year1);
 					if(iYear1 < 2006)
 					{
 						if(year1 != year2)
 						{
-							String message = "조회시작일자와 조회종료일자는 같은 년도이어야 합니다. \n\n년도별로 조회하시기 바랍니다.";
-							MessageBox.Show(message, "알림");
+							MessageBox.Show("조회시작일자와 조회종료일자는 같은 년도이어야 합니다. \n\n년도별로 조회하시기 바랍니다.", "알림");
 							return;
 						}
 					}
@@ -470,10 +466,6 @@ namespace LanveRio
 					{
 						sBankCode = clsGlobal.htRemtInfo["가상계좌출금기관번호"].ToString();
 					}					
-					if(clsGlobal.htRemtInfo.Contains("가상계좌입금기관번호"))
-					{
-						String sBankCode2 = clsGlobal.htRemtInfo["가상계좌입금기관번호"].ToString();
-					}
 
 					// Only "1" marks an approved duplicate transfer. That wording then appears in
 					// the signed text.
@@ -615,8 +607,7 @@ namespace LanveRio
 					{
 						sFeeCode = sFeeString.Substring(0, iPoint);
 						sFeeCode.Trim();		//	수수료
-						int iFee = Int32.Parse(sFeeCode);
-						sFeeCode = iFee.ToString();
+						sFeeCode = Int32.Parse(sFeeCode).ToString();
 					}
 					else
 					{
@@ -662,8 +653,7 @@ namespace LanveRio
 					sAccountCode.Trim();		
 					// Parsing drops leading zeros: "007" becomes "7". Int32.Parse throws
 					// FormatException if the code is not numeric.
-					int iAccountCode = Int32.Parse(sAccountCode);
-					sAccountCode = iAccountCode.ToString();
+					sAccountCode = Int32.Parse(sAccountCode).ToString();
 				}
 
 				String sDetailCode="";
