@@ -277,7 +277,7 @@ namespace LanveRio
 			String sMyMemo = this.txtMyMemo_00.Text;
 			String sYouMemo = this.txtYouMemo_00.Text;
 
-			String sSendMsg = "";
+			String sGroupCode = "";
 			// This default is always replaced by the lookup at the next bank-code assignment,
 			// before it is used.
 			String sInBankCode = "88";
@@ -353,7 +353,7 @@ namespace LanveRio
 			else
 			{
 				string sCMSCode = this.txtRemitCMSCode.Text;
-                string[,] sD2011 = XmlFormat.get_D2011(clsGlobal.userno, clsGlobal.strJuminNo, sOutAcct, sAcntPwd, sInBankCode, sAcnt, sMoney, sMyMemo, sYouMemo, sSendMsg, Util.GetOutBankType(sOutAcct), sCMSCode);
+                string[,] sD2011 = XmlFormat.get_D2011(clsGlobal.userno, clsGlobal.strJuminNo, sOutAcct, sAcntPwd, sInBankCode, sAcnt, sMoney, sMyMemo, sYouMemo, sGroupCode, Util.GetOutBankType(sOutAcct), sCMSCode);
 				String strD2011 = XmlGenerator.Generator("타행이체1단계", sD2011, "S_RIBD2011", "타행이체1단계");
 				PdaHttp.SendToServer("타행이체1단계", strD2011);
 			}
