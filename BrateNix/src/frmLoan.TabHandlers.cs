@@ -357,7 +357,7 @@ namespace BrateNix
             #region 조회시작일및 조회일자
 
             string svcName = "";
-            string filePath = "";
+            string strSendXmlData = "";
 
             string strCurrDate = sDate.Text.Replace("-", "");
             string strSearchDate = eDate.Text.Replace("-", "");
@@ -388,19 +388,19 @@ namespace BrateNix
                     svcName = "S_RIBL1110"; //대출거래내역조회
                     chLst = XmlFormat.get_L1110(BrimeVik.clsGlobal.userno, accn, "1", strCurrDate, strSearchDate);
 
-                    filePath = XmlGenerator.Generator("대출거래내역조회", chLst, svcName, "대출거래내역조회대출");
+                    strSendXmlData = XmlGenerator.Generator("대출거래내역조회", chLst, svcName, "대출거래내역조회대출");
                     break;
                 case 1:
                     svcName = "S_RIBL1120";	//대출거래내역조회_요구불
                     chLst1 = XmlFormat.get_L1120("", BrimeVik.clsGlobal.userno, "", accn, "0", strCurrDate, strSearchDate, "1", "");
 
-                    filePath = XmlGenerator.Generator("대출거래내역조회", chLst1, svcName, "대출거래내역조회_요구불");
+                    strSendXmlData = XmlGenerator.Generator("대출거래내역조회", chLst1, svcName, "대출거래내역조회_요구불");
                     break;
                 case 2:
                     svcName = "S_RIBD1170";	//대출거래내역조회_당좌
                     chLst2 = XmlFormat.get_D1110("", BrimeVik.clsGlobal.userno, "1", accn, "0", strCurrDate, strSearchDate, "1", "");
 
-                    filePath = XmlGenerator.Generator("대출거래내역조회", chLst2, svcName, "대출거래내역조회_당좌");
+                    strSendXmlData = XmlGenerator.Generator("대출거래내역조회", chLst2, svcName, "대출거래내역조회_당좌");
                     break;
                 default:
                     MessageBox.Show("조회가능계좌가 아닙니다.");
@@ -410,7 +410,7 @@ namespace BrateNix
 
             // The server reply comes back through the "대출거래내역조회" name given here. It is not
             // handled in this method.
-            PdaHttp.SendToServer("대출거래내역조회", filePath);
+            PdaHttp.SendToServer("대출거래내역조회", strSendXmlData);
 		}
 		private void cboTerm_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
@@ -501,35 +501,35 @@ namespace BrateNix
                 #endregion
 
                 string svcName = "";
-                string filePath = "";
+                string strSendXmlData = "";
 
                 string[,] chLst;
                 string[,] chLst1;
                 string[,] chLst2;
 
-                // There is no default case. An unknown type leaves filePath empty and still sends
+                // There is no default case. An unknown type leaves strSendXmlData empty and still sends
                 // the request.
                 switch (rtn)
                 {
                     case 0:
                         svcName = "S_RIBL1110"; 	//대출거래내역조회
                         chLst = XmlFormat.get_L1110(BrimeVik.clsGlobal.userno, vLoanAcnt, "1", "", "");
-                        filePath = XmlGenerator.Generator("대출상세조회", chLst, svcName, "대출상세조회");
+                        strSendXmlData = XmlGenerator.Generator("대출상세조회", chLst, svcName, "대출상세조회");
                         break;
                     case 1:
                         svcName = "S_RIBL1120";	//대출거래내역조회_요구불
                         chLst1 = XmlFormat.get_L1120("", BrimeVik.clsGlobal.userno, "", vLoanAcnt, "1", "", "", "1", "10");
 
-                        filePath = XmlGenerator.Generator("대출상세조회", chLst1, svcName, "대출상세조회");
+                        strSendXmlData = XmlGenerator.Generator("대출상세조회", chLst1, svcName, "대출상세조회");
                         break;
                     case 2:
                         svcName = "S_RIBD1170";	//대출거래내역조회_당좌
                         chLst2 = XmlFormat.get_D1110("", BrimeVik.clsGlobal.userno, "", vLoanAcnt, "1", "", "", "1", "10");
 
-                        filePath = XmlGenerator.Generator("대출상세조회", chLst2, svcName, "대출상세조회");
+                        strSendXmlData = XmlGenerator.Generator("대출상세조회", chLst2, svcName, "대출상세조회");
                         break;
                 }
-                PdaHttp.SendToServer("대출상세조회", filePath);
+                PdaHttp.SendToServer("대출상세조회", strSendXmlData);
             }
 			else
             {
@@ -575,7 +575,7 @@ namespace BrateNix
                 #endregion
 
                 string svcName = "";
-                string filePath1 = "";
+                string strSendXmlData = "";
                 string[,] chLst;
                 string[,] chLst1;
 
@@ -586,7 +586,7 @@ namespace BrateNix
                         svcName = "S_RIBL1230";	///요구불/당좌대출 이자납입정보조회 1단계
                         chLst = XmlFormat.get_L1230(vLoanAcnt);
 
-                        filePath1 = XmlGenerator.Generator("대출이자납부1단계", chLst, svcName, "대출이자납부1단계");
+                        strSendXmlData = XmlGenerator.Generator("대출이자납부1단계", chLst, svcName, "대출이자납부1단계");
                         
                         break;
                     default:					///수시성아닐때
@@ -597,12 +597,12 @@ namespace BrateNix
                         if (vOpDate.Length == 6) vOpDate = "20" + vOpDate;
                         chLst1 = XmlFormat.get_L1210(vLoanAcnt, vOpDate);
 
-                        filePath1 = XmlGenerator.Generator("대출이자납부1단계", chLst1, svcName, "대출이자납부1단계");
+                        strSendXmlData = XmlGenerator.Generator("대출이자납부1단계", chLst1, svcName, "대출이자납부1단계");
 
                         break;
                 }
 
-                PdaHttp.SendToServer("대출이자납부1단계", filePath1);
+                PdaHttp.SendToServer("대출이자납부1단계", strSendXmlData);
             }
 			else
 			{
