@@ -359,19 +359,19 @@ namespace BrateNix
             string svcName = "";
             string strSendXmlData = "";
 
-            string strCurrDate = sDate.Text.Replace("-", "");
-            string strSearchDate = eDate.Text.Replace("-", "");
+            string strStartDate = sDate.Text.Replace("-", "");
+            string strEndDate = eDate.Text.Replace("-", "");
 
             // A two-digit year in the date picker text is widened to four digits. For example,
             // "240315" becomes "20240315", because the service expects an 8-digit yyyyMMdd date.
-            if (strCurrDate.Length == 6)
+            if (strStartDate.Length == 6)
             {
-                strCurrDate = "20" + strCurrDate;
+                strStartDate = "20" + strStartDate;
             }
 
-            if (strSearchDate.Length == 6)
+            if (strEndDate.Length == 6)
             {
-                strSearchDate = "20" + strSearchDate;
+                strEndDate = "20" + strEndDate;
             }
 
             #endregion
@@ -386,19 +386,19 @@ namespace BrateNix
             {
                 case 0:
                     svcName = "S_RIBL1110"; //대출거래내역조회
-                    chLst = XmlFormat.get_L1110(BrimeVik.clsGlobal.userno, accn, "1", strCurrDate, strSearchDate);
+                    chLst = XmlFormat.get_L1110(BrimeVik.clsGlobal.userno, accn, "1", strStartDate, strEndDate);
 
                     strSendXmlData = XmlGenerator.Generator("대출거래내역조회", chLst, svcName, "대출거래내역조회대출");
                     break;
                 case 1:
                     svcName = "S_RIBL1120";	//대출거래내역조회_요구불
-                    chLst1 = XmlFormat.get_L1120("", BrimeVik.clsGlobal.userno, "", accn, "0", strCurrDate, strSearchDate, "1", "");
+                    chLst1 = XmlFormat.get_L1120("", BrimeVik.clsGlobal.userno, "", accn, "0", strStartDate, strEndDate, "1", "");
 
                     strSendXmlData = XmlGenerator.Generator("대출거래내역조회", chLst1, svcName, "대출거래내역조회_요구불");
                     break;
                 case 2:
                     svcName = "S_RIBD1170";	//대출거래내역조회_당좌
-                    chLst2 = XmlFormat.get_D1110("", BrimeVik.clsGlobal.userno, "1", accn, "0", strCurrDate, strSearchDate, "1", "");
+                    chLst2 = XmlFormat.get_D1110("", BrimeVik.clsGlobal.userno, "1", accn, "0", strStartDate, strEndDate, "1", "");
 
                     strSendXmlData = XmlGenerator.Generator("대출거래내역조회", chLst2, svcName, "대출거래내역조회_당좌");
                     break;
