@@ -665,9 +665,9 @@ namespace BrateNix
 			var strDateSplit = strPcDate[0].Split("-".ToCharArray());
 			string es_strYear = strDateSplit[0];
 			string es_strMonth = strDateSplit[1];
-			string es_strTime = strDateSplit[2];
+			string es_strDay = strDateSplit[2];
 			if (strDateSplit[0].Length == 2) es_strYear = "20" + es_strYear;
-			var newToDate = new System.DateTime(int.Parse(es_strYear), int.Parse(es_strMonth), int.Parse(es_strTime));
+			var newToDate = new System.DateTime(int.Parse(es_strYear), int.Parse(es_strMonth), int.Parse(es_strDay));
 			// This value is replaced right away by today's date on the next line. It only runs the
 			// same parsing as cboTerm, which can throw on an unexpected date format.
 			interestDate.Value = newToDate.AddMonths(-1);
