@@ -297,7 +297,7 @@ namespace BrateNix
             // Setting the row count to 0 empties the interest grid.
             gridLoanInterest.Rows.Count = 0;
 
-            accountno = clsGlobal.GetNewAccountFromOldAccount(cbInterestAccnt00.Text.Replace("-", "")).ToString();
+            accountno = clsGlobal.GetNewAccountFromOldAccount(cbInterestAccnt00.Text.Replace("-", ""));
             act_type_gb = clsGlobal.SearchLoanAccountFindClass(accountno);
 
             // The withdrawal account and its password stay disabled until the form is reopened

@@ -73,7 +73,7 @@ namespace BrateNix
 				gridLoanInterest.Rows.Count = 0;
 
 				///대출계좌유형?
-				string strNewAcnt = clsGlobal.GetNewAccountFromOldAccount(cbInterestAccnt00.Text.Replace("-","")).ToString();
+				string strNewAcnt = clsGlobal.GetNewAccountFromOldAccount(cbInterestAccnt00.Text.Replace("-",""));
 				// The lookup needs the account number without dashes and run through
 				// GetNewAccountFromOldAccount. The other queries in this file convert the number
 				// the same way before calling it.
@@ -337,7 +337,7 @@ namespace BrateNix
             #region 조회할 대출계좌
 
             string accn = cboAccount_01.Text.Replace("-", "");
-			accn = clsGlobal.GetNewAccountFromOldAccount(accn).ToString();
+			accn = clsGlobal.GetNewAccountFromOldAccount(accn);
 
 			// An empty result stops the query quietly with no message. Unknown account types are
 			// reported further down, in the default case.
@@ -490,7 +490,7 @@ namespace BrateNix
                 #region 조회할 대출계좌번호
 
                 string vLoanAcnt = cboLoanAcnt_00.Text.Replace("-", "");
-				vLoanAcnt = clsGlobal.GetNewAccountFromOldAccount(vLoanAcnt).ToString();
+				vLoanAcnt = clsGlobal.GetNewAccountFromOldAccount(vLoanAcnt);
 
                 #endregion
 
@@ -541,15 +541,15 @@ namespace BrateNix
 		{
 			// The dates are compared as yyyyMMdd integers, so a plain subtraction orders them. For
 			// example, 20240301 - 20240215 > 0.
-			int nEDate = int.Parse(eDate.Text.ToString().Replace("-",""));
-			int nSDate = int.Parse(sDate.Text.ToString().Replace("-",""));
+			int nEDate = int.Parse(eDate.Text.Replace("-",""));
+			int nSDate = int.Parse(sDate.Text.Replace("-",""));
 
 			if(nEDate-nSDate < 0)
 			{
 				MessageBox.Show("조회시작일이 조회 종료일보다 미래 날짜입니다.");
 				sDate.Text = eDate.Text;
 			}
-			else if(int.Parse(clsGlobal.serverTime.Substring(0,10).Replace("/","")) - int.Parse(eDate.Text.ToString().Replace("-","")) < 0)
+			else if(int.Parse(clsGlobal.serverTime.Substring(0,10).Replace("/","")) - int.Parse(eDate.Text.Replace("-","")) < 0)
 			{
 				MessageBox.Show("조회종료일이 현재일보다 미래 날짜입니다.");
 				eDate.Text = clsGlobal.serverTime.Substring(0,10).Replace("-","/");
@@ -564,7 +564,7 @@ namespace BrateNix
                 #region 조회할 대출계좌번호
 
                 string vLoanAcnt = cbInterestAccnt00.Text.Replace("-", "");
-				vLoanAcnt = clsGlobal.GetNewAccountFromOldAccount(vLoanAcnt).ToString();
+				vLoanAcnt = clsGlobal.GetNewAccountFromOldAccount(vLoanAcnt);
 
                 #endregion
 
