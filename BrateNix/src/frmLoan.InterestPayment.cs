@@ -21,7 +21,6 @@ namespace BrateNix
         {
             string seccode1 = txtSecCode_01.Text;
             string seccode2 = txtSecCode_02.Text;
-            string InputSeccode = txtSecCode_02.Text;
             string OtpCardNo = txtOtpCardNo.Text;
 
             // The transfer password must be 6 to 8 characters long, inclusive. Any other length

@@ -558,8 +558,7 @@ namespace BrateNix
 		private void cmdInterest00_Click(object sender, System.EventArgs e)
 		{
 			///'조회'
-            string vOp = cmdInterest00.Text;
-			if (vOp.Equals("조회"))
+			if (cmdInterest00.Text.Equals("조회"))
 			{
                 #region 조회할 대출계좌번호
 
