@@ -14,7 +14,6 @@ namespace BrateNix
 		{ 
 			 #region 대출계좌목록조회		
              if (gatename.Equals("대출계좌목록조회")){
-			    string strSvcCode = "";
                 cmdSearch_00.Text = "조회";
 			    cboLoanAcnt_00.Items.Clear();
 			    cboAccount_01.Items.Clear();
@@ -22,7 +21,7 @@ namespace BrateNix
 			    grdLoanDetail.Rows.Count = 0;
 
 			    //대출상품
-			    strSvcCode = "R_RIBL0010_1";
+			    string strSvcCode = "R_RIBL0010_1";
 			    if(XmlParser.hash.Contains(strSvcCode))
 			    {
 			    	ArrayList arylstTable = (ArrayList)XmlParser.hash[strSvcCode];	

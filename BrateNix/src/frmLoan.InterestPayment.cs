@@ -87,26 +87,20 @@ namespace BrateNix
             if (m_strLoanServiceCode.Equals("L1210"))
             {
                 #region 03. 내부거치대출 이자납부 2단계 (L1211)
-                string accountno = "";
-                string transdate = "";
-                string settleaccountno = "";
-                string settleaccnopw = "";
-                string paymentamt = "";
-
                 // The C1FlexGrid indexer is [row, column], so these read column 1 of rows 0, 2 and
                 // 3. For example, an amount cell of "1,234원" becomes "1234".
-                accountno = gridLoanInterest[0, 1].ToString().Replace("-", "");
-                transdate = gridLoanInterest[2, 1].ToString().Replace(".", "");
-                paymentamt = gridLoanInterest[3, 1].ToString().Replace(",", "").Replace("원", "");
+                string accountno = gridLoanInterest[0, 1].ToString().Replace("-", "");
+                string transdate = gridLoanInterest[2, 1].ToString().Replace(".", "");
+                string paymentamt = gridLoanInterest[3, 1].ToString().Replace(",", "").Replace("원", "");
 
                 // The loan account and the withdrawal account both go through the same old-to-new
                 // number conversion before they are sent.
                 accountno = clsGlobal.GetNewAccountFromOldAccount(accountno);
 
-                settleaccountno = cbOutAccnt.Text.Replace("-", "");
+                string settleaccountno = cbOutAccnt.Text.Replace("-", "");
                 settleaccountno = clsGlobal.GetNewAccountFromOldAccount(settleaccountno);
 
-                settleaccnopw = txtOutAccntPW.Text;
+                string settleaccnopw = txtOutAccntPW.Text;
 
                 string[,] strSendData = XmlFormat.get_L1211(accountno, transdate, settleaccountno, settleaccnopw, paymentamt);
                 string strSendXmlData = XmlGenerator.Generator("대출이자납부2단계", strSendData, "S_RIBL1211", "대출이자납부2단계");
@@ -116,21 +110,15 @@ namespace BrateNix
             else if (m_strLoanServiceCode.Equals("L1230"))
             {
                 #region 02. 무통장대출 이자납부 2단계 (L1231)
-                string accountno = "";
-                string transdate = "";
-                string settleaccountno = "";
-                string settleaccnopw = "";
-                string paymentamt = "";
-
-                accountno = gridLoanInterest[0, 1].ToString().Replace("-", "");
-                transdate = gridLoanInterest[2, 1].ToString().Replace(".", "");
+                string accountno = gridLoanInterest[0, 1].ToString().Replace("-", "");
+                string transdate = gridLoanInterest[2, 1].ToString().Replace(".", "");
                 // In this branch the payment amount comes from row 7 rather than row 3.
-                paymentamt = gridLoanInterest[7, 1].ToString().Replace(",", "").Replace("원", "");
+                string paymentamt = gridLoanInterest[7, 1].ToString().Replace(",", "").Replace("원", "");
 
-                settleaccountno = cbOutAccnt.Text.Replace("-", "");
+                string settleaccountno = cbOutAccnt.Text.Replace("-", "");
                 settleaccountno = clsGlobal.GetNewAccountFromOldAccount(settleaccountno);
 
-                settleaccnopw = txtOutAccntPW.Text;
+                string settleaccnopw = txtOutAccntPW.Text;
 
                 accountno = clsGlobal.GetNewAccountFromOldAccount(accountno);
 
@@ -198,12 +186,10 @@ namespace BrateNix
         /// <param name="e"></param>
         private void cbInterestAccnt00_SelectedValueChanged(object sender, EventArgs e)
         {
-            string accountno = "";
-            int act_type_gb = 0;
-            accountno = cbInterestAccnt00.Text.Replace("-", "");
+            string accountno = cbInterestAccnt00.Text.Replace("-", "");
             accountno = clsGlobal.GetNewAccountFromOldAccount(accountno);
 
-            act_type_gb = clsGlobal.SearchLoanAccountFindClass(accountno);
+            int act_type_gb = clsGlobal.SearchLoanAccountFindClass(accountno);
 
 
             // Classes 1 and 2 from the account lookup hide the date picker and its label. Every
@@ -285,8 +271,6 @@ namespace BrateNix
         private void cmdInterestCancel00_Click(object sender, EventArgs e)
         {
             Init_ScreenInterest00();
-            string accountno = "";
-            int act_type_gb = 0;
 
             // Setting SelectedIndex to 0 on an empty combo box would throw, so the item count is
             // checked first.
@@ -296,8 +280,8 @@ namespace BrateNix
             // Setting the row count to 0 empties the interest grid.
             gridLoanInterest.Rows.Count = 0;
 
-            accountno = clsGlobal.GetNewAccountFromOldAccount(cbInterestAccnt00.Text.Replace("-", ""));
-            act_type_gb = clsGlobal.SearchLoanAccountFindClass(accountno);
+            string accountno = clsGlobal.GetNewAccountFromOldAccount(cbInterestAccnt00.Text.Replace("-", ""));
+            int act_type_gb = clsGlobal.SearchLoanAccountFindClass(accountno);
 
             // The withdrawal account and its password stay disabled until the form is reopened
             // through another path.
